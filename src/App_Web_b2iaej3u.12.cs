@@ -1,0 +1,444 @@
+namespace ASP {
+    
+    
+    public partial class officemod_about_aspx : global::About, global::System.Web.IHttpHandler {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox @__BuildControlTextBoxpage() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.TextBoxpage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "TextBoxpage";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-bottom: 0px");
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(44D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(16D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.TextChanged += new global::System.EventHandler(this.TextBoxpage_TextChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender @__BuildControlFilteredTextBoxExtender9() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender9 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender9";
+            @__ctrl.TargetControlID = "TextBoxpage";
+            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Numbers;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControlLabelE() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.LabelE = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LabelE";
+            @__ctrl.Visible = false;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(16D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(333D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlPanelpage() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.Panelpage = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Panelpage";
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(37D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(28076, 377, true));
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.@__BuildControlButtontotal();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.@__BuildControllblrecord();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.DropDownList @__ctrl3;
+            @__ctrl3 = this.@__BuildControlDropDownListpage();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.TextBox @__ctrl4;
+            @__ctrl4 = this.@__BuildControlTextBoxother();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl5;
+            @__ctrl5 = this.@__BuildControlFilteredTextBoxExtender29();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.Label @__ctrl6;
+            @__ctrl6 = this.@__BuildControllblother();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.Label @__ctrl7;
+            @__ctrl7 = this.@__BuildControllblpage();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.TextBox @__ctrl8;
+            @__ctrl8 = this.@__BuildControlTextBoxpage();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl9;
+            @__ctrl9 = this.@__BuildControlFilteredTextBoxExtender9();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "        <td>\r\n                                            "));
+            global::System.Web.UI.WebControls.Label @__ctrl10;
+            @__ctrl10 = this.@__BuildControlLabelE();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                " +
+                        "    </tr>\r\n                                </table>\r\n                 " +
+                        "           "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control88(global::FarPoint.Web.Spread.CommandBarInfo @__ctrl) {
+            @__ctrl.BackColor = global::System.Drawing.SystemColors.Control;
+            @__ctrl.ButtonFaceColor = global::System.Drawing.SystemColors.Control;
+            @__ctrl.ShowPDFButton = true;
+            @__ctrl.ButtonType = global::FarPoint.Web.Spread.ButtonType.PushButton;
+            @__ctrl.ButtonHighlightColor = global::System.Drawing.SystemColors.ControlLightLight;
+            @__ctrl.ButtonShadowColor = global::System.Drawing.SystemColors.ControlDark;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::FarPoint.Web.Spread.SheetView @__BuildControl__control90() {
+            global::FarPoint.Web.Spread.SheetView @__ctrl;
+            @__ctrl = new global::FarPoint.Web.Spread.SheetView();
+            @__ctrl.SheetName = "Sheet1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control89(global::FarPoint.Web.Spread.SheetViewCollection @__ctrl) {
+            global::FarPoint.Web.Spread.SheetView @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control90();
+            @__ctrl.Add(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::FarPoint.Web.Spread.FpSpread @__BuildControlFpSpread1() {
+            global::FarPoint.Web.Spread.FpSpread @__ctrl;
+            @__ctrl = new global::FarPoint.Web.Spread.FpSpread();
+            this.FpSpread1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FpSpread1";
+            @__ctrl.CssClass = "spstyle";
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(221D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CommandBar.ButtonType = global::FarPoint.Web.Spread.ButtonType.PushButton;
+            @__ctrl.CommandBar.ShowPDFButton = true;
+            @__ctrl.ShowHeaderSelection = false;
+            this.@__BuildControl__control88(@__ctrl.CommandBar);
+            this.@__BuildControl__control89(@__ctrl.Sheets);
+            @__ctrl.PreRender += new global::System.EventHandler(this.FpSpread1_SelectedIndexChanged);
+            @__ctrl.CellClick += new global::FarPoint.Web.Spread.SpreadCommandEventHandler(this.FpSpread1_CellClick);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblrptname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblrptname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblrptname";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Text = "Report Name";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox @__BuildControltxtexcelname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txtexcelname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtexcelname";
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(20D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(180D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'");
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender @__BuildControlFilteredTextBoxExtender30() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender30 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender30";
+            @__ctrl.TargetControlID = "txtexcelname";
+            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = "!@$%^&*()_+|\\}{][\':;?><,./";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnexcel() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexcel = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnexcel";
+            @__ctrl.Text = "Export Excel";
+            @__ctrl.OnClientClick = "return ExcelClick();";
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Click += new global::System.EventHandler(this.btnexcel_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnprintmaster() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnprintmaster = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnprintmaster";
+            @__ctrl.Text = "Print";
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Click += new global::System.EventHandler(this.btnprintmaster_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::ASP.usercontrols_printmaster_ascx @__BuildControlPrintcontrol() {
+            global::ASP.usercontrols_printmaster_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_printmaster_ascx();
+            this.Printcontrol = @__ctrl;
+            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "Printcontrol";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent2(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.ScriptManager @__ctrl1;
+            @__ctrl1 = this.@__BuildControlScriptManager1();
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
+            @__ctrl2 = this.@__BuildControlmyCol();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.@__BuildControllblcol();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4;
+            @__ctrl4 = this.@__BuildControlDiv15();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.WebControls.PlaceHolder @__ctrl5;
+            @__ctrl5 = this.@__BuildControlPlaceHoldercollege();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.WebControls.Panel @__ctrl6;
+            @__ctrl6 = this.@__BuildControlPanelcollege();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::AjaxControlToolkit.DropDownExtender @__ctrl7;
+            @__ctrl7 = this.@__BuildControlDropDownExtender3();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.WebControls.Panel @__ctrl8;
+            @__ctrl8 = this.@__BuildControlpnlMain();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.WebControls.Label @__ctrl9;
+            @__ctrl9 = this.@__BuildControllblnorec();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.WebControls.Panel @__ctrl10;
+            @__ctrl10 = this.@__BuildControlPanelpage();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::FarPoint.Web.Spread.FpSpread @__ctrl11;
+            @__ctrl11 = this.@__BuildControlFpSpread1();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.WebControls.Label @__ctrl12;
+            @__ctrl12 = this.@__BuildControllblrptname();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            global::System.Web.UI.WebControls.TextBox @__ctrl13;
+            @__ctrl13 = this.@__BuildControltxtexcelname();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl14;
+            @__ctrl14 = this.@__BuildControlFilteredTextBoxExtender30();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            global::System.Web.UI.WebControls.Button @__ctrl15;
+            @__ctrl15 = this.@__BuildControlbtnexcel();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            global::System.Web.UI.WebControls.Button @__ctrl16;
+            @__ctrl16 = this.@__BuildControlbtnprintmaster();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            global::ASP.usercontrols_printmaster_ascx @__ctrl17;
+            @__ctrl17 = this.@__BuildControlPrintcontrol();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent2));
+        }
+
+        private void @__RenderContent2(global::System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            this.WriteUTF8ResourceString(@__w, 28453, 6573, true);
+            @__w.Write(this.txtexcelname.ClientID);
+            @__w.Write("\").value;\r\n                    if (txtval == \"\") {\r\n                        alert(" +
+                    "\"Please Enter Report Name\");\r\n                    }\r\n                }\r\n   " +
+                    "         </script>\r\n            <div>\r\n                ");
+            parameterContainer.Controls[0].RenderControl(@__w);
+            @__w.Write("\r\n                <center>\r\n                    <span class=\"fontstyleheader\" style=\"color: gree" +
+                    "n;\">Universal Report</span></center>\r\n                <center>\r\n                   " +
+                    " <div>\r\n                        <center>\r\n                            ");
+            parameterContainer.Controls[1].RenderControl(@__w);
+            @__w.Write("\r\n                            <br />\r\n                            ");
+            parameterContainer.Controls[2].RenderControl(@__w);
+            this.WriteUTF8ResourceString(@__w, 35026, 272, true);
+            parameterContainer.Controls[3].RenderControl(@__w);
+            @__w.Write("\r\n                                    ");
+            parameterContainer.Controls[4].RenderControl(@__w);
+            @__w.Write("\r\n                                    ");
+            parameterContainer.Controls[5].RenderControl(@__w);
+            @__w.Write("\r\n                                    ");
+            parameterContainer.Controls[6].RenderControl(@__w);
+            @__w.Write("\r\n                                </td>\r\n                            </tr>\r\n  " +
+                    "                      </table>\r\n                        ");
+            parameterContainer.Controls[7].RenderControl(@__w);
+            @__w.Write("\r\n                        <br />\r\n                        ");
+            parameterContainer.Controls[8].RenderControl(@__w);
+            @__w.Write("\r\n                        <br />\r\n                        <br />\r\n                    " +
+                    "    <center>\r\n                            ");
+            parameterContainer.Controls[9].RenderControl(@__w);
+            @__w.Write("\r\n                            <br />\r\n                            <table>\r\n   " +
+                    "                             <tr>\r\n                                    <td>\r" +
+                    "\n                                        ");
+            parameterContainer.Controls[10].RenderControl(@__w);
+            this.WriteUTF8ResourceString(@__w, 35298, 315, true);
+            parameterContainer.Controls[11].RenderControl(@__w);
+            @__w.Write("\r\n                                        ");
+            parameterContainer.Controls[12].RenderControl(@__w);
+            @__w.Write("\r\n                                        ");
+            parameterContainer.Controls[13].RenderControl(@__w);
+            @__w.Write("\r\n                                        ");
+            parameterContainer.Controls[14].RenderControl(@__w);
+            @__w.Write("\r\n                                        ");
+            parameterContainer.Controls[15].RenderControl(@__w);
+            @__w.Write("\r\n                                        ");
+            parameterContainer.Controls[16].RenderControl(@__w);
+            this.WriteUTF8ResourceString(@__w, 35613, 340, true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(ASP.officemod_about_aspx @__ctrl) {
+            @__ctrl.Title = "About Us";
+            @__ctrl.MasterPageFile = "~/OfficeMOD/OfficeSubSiteMaster.master";
+            @__ctrl.EnableEventValidation = false;
+            @__ctrl.MaintainScrollPositionOnPostBack = true;
+            this.InitializeCulture();
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
+            this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(ASP.officemod_about_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(ASP.officemod_about_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return -222645011;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(global::System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
+    }
+}
+namespace __ASP {
+    
+    
+    internal class FastObjectFactory_app_web_b2iaej3u {
+        
+        private FastObjectFactory_app_web_b2iaej3u() {
+        }
+        
+        private static object Create_ASP_officemod_building_master_aspx() {
+            return new ASP.officemod_building_master_aspx();
+        }
+        
+        private static object Create_ASP_officemod_parents_meet_aspx() {
+            return new ASP.officemod_parents_meet_aspx();
+        }
+        
+        private static object Create_ASP_officemod_about_aspx() {
+            return new ASP.officemod_about_aspx();
+        }
+    }
+}
