@@ -4,6 +4,58 @@ namespace ASP {
     public partial class officemod_about_aspx : global::About, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.Accordion @__BuildControlAccordion1() {
+            global::AjaxControlToolkit.Accordion @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.Accordion();
+            this.Accordion1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Accordion1";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(1000D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlpnlMain() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.pnlMain = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "pnlMain";
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
+            global::AjaxControlToolkit.Accordion @__ctrl1;
+            @__ctrl1 = this.@__BuildControlAccordion1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                        "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblnorec() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblnorec = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblnorec";
+            @__ctrl.Text = "No Records Found";
+            @__ctrl.Visible = false;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControlTextBoxpage() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
@@ -58,6 +110,130 @@ namespace ASP {
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(16D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(333D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControlButtontotal() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Buttontotal = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Buttontotal";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblrecord() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblrecord = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblrecord";
+            @__ctrl.Text = "Records Per Page";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList @__BuildControlDropDownListpage() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.DropDownListpage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DropDownListpage";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.SelectedIndexChanged += new global::System.EventHandler(this.DropDownListpage_SelectedIndexChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox @__BuildControlTextBoxother() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.TextBoxother = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "TextBoxother";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(44D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.TextChanged += new global::System.EventHandler(this.TextBoxother_TextChanged);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender @__BuildControlFilteredTextBoxExtender29() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender29 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender29";
+            @__ctrl.TargetControlID = "TextBoxother";
+            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Numbers;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblother() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblother = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblother";
+            @__ctrl.Visible = false;
+            @__ctrl.Text = "Others";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblpage() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblpage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblpage";
+            @__ctrl.Visible = false;
+            @__ctrl.Text = "Page No";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
         
@@ -154,7 +330,7 @@ namespace ASP {
         private global::FarPoint.Web.Spread.FpSpread @__BuildControlFpSpread1() {
             global::FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new global::FarPoint.Web.Spread.FpSpread();
-            this.FpSpread1 = @__ctrl;
+            this.FpEntry = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FpSpread1";
@@ -230,7 +406,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button @__BuildControlbtnexcel() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.btnexcel = @__ctrl;
+            this.butxcel = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnexcel";
@@ -244,7 +420,7 @@ namespace ASP {
             @__ctrl1.Names = @__ctrlArray2;
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Font.Bold = true;
-            @__ctrl.Click += new global::System.EventHandler(this.btnexcel_Click);
+            @__ctrl.Click += new global::System.EventHandler(this.butxcel_Click);
             return @__ctrl;
         }
         
@@ -427,14 +603,6 @@ namespace __ASP {
     internal class FastObjectFactory_app_web_b2iaej3u {
         
         private FastObjectFactory_app_web_b2iaej3u() {
-        }
-        
-        private static object Create_ASP_officemod_building_master_aspx() {
-            return new ASP.officemod_building_master_aspx();
-        }
-        
-        private static object Create_ASP_officemod_parents_meet_aspx() {
-            return new ASP.officemod_parents_meet_aspx();
         }
         
         private static object Create_ASP_officemod_about_aspx() {

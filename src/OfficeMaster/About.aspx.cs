@@ -13,8 +13,8 @@ using System.Drawing;
 
 public partial class About : System.Web.UI.Page
 {
-    SqlConnection con;
-    SqlCommand cmd;
+    SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["connection"].ConnectionString);
+    SqlCommand cmd = new SqlCommand();
     SqlDataAdapter da;
     DataSet ds;
     DataTable dt;
@@ -34,6 +34,7 @@ public partial class About : System.Web.UI.Page
     SqlDataAdapter selectcolumnda1;
     DataTable selectcolumndt1;
     DataTable toupdate;
+    DAccess2 d2 = new DAccess2();
 
     string stradd;
     string strtxt;
@@ -41,6 +42,91 @@ public partial class About : System.Web.UI.Page
     int count;
     string stradd1 = null;
     string stradd2 = null;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            bindlist(ddlcollege, "Community_College_Code");
+            pickertext(ddlcollege, cbcollege, tbcollege, LinkButtoncol, PlaceHoldercollege, "College");
+            myCol.Visible = ddlcollege.Items.Count > 0;
+            DropDownListpage.Items.Add("10");
+            DropDownListpage.Items.Add("25");
+            DropDownListpage.Items.Add("50");
+            DropDownListpage.Items.Add("100");
+        }
+    }
+    protected void bindlist(ListControl list, string column)
+    {
+        con.Close();
+        con.Open();
+        cmd.CommandText = "select distinct " + column + " from applyn";
+        cmd.Connection = con;
+        DataTable dtlist = new DataTable();
+        SqlDataAdapter dalist = new SqlDataAdapter(cmd);
+        dalist.Fill(dtlist);
+        list.Items.Clear();
+        for (int i = 0; i < dtlist.Rows.Count; i++)
+        {
+            list.Items.Add(Convert.ToString(dtlist.Rows[i][0]));
+        }
+    }
+    protected void matchlist(DropDownList ddl)
+    {
+        ddl.Items.Add("---Select---");
+        ddl.Items.Add("Starts with");
+        ddl.Items.Add("Ends with");
+        ddl.Items.Add("Contains");
+        ddl.Items.Add("Equal");
+    }
+    protected void matchkind(DropDownList ddl, TextBox tb)
+    {
+        if (ddl.SelectedIndex == 0)
+        {
+            tb.Enabled = false;
+            tb.Text = "";
+        }
+        else
+        {
+            tb.Enabled = true;
+        }
+    }
+    protected void pickerall(CheckBoxList cbl, bool selected)
+    {
+        for (int i = 0; i < cbl.Items.Count; i++)
+        {
+            cbl.Items[i].Selected = selected;
+        }
+    }
+    protected void pickertext(CheckBoxList cbl, CheckBox selectall, TextBox tb, LinkButton remove, PlaceHolder ph, string label)
+    {
+        int ticked = 0;
+        ph.Controls.Clear();
+        for (int i = 0; i < cbl.Items.Count; i++)
+        {
+            if (cbl.Items[i].Selected == true)
+            {
+                ticked = ticked + 1;
+                tb.Text = cbl.Items[i].Text;
+                ph.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(cbl.Items[i].Text) + "<br />"));
+            }
+        }
+        if (ticked == 0)
+        {
+            tb.Text = "---Select---";
+        }
+        else if (ticked > 1)
+        {
+            tb.Text = label + " (" + ticked + ")";
+        }
+        if (selectall != null)
+        {
+            selectall.Checked = ticked > 0 && ticked == cbl.Items.Count;
+            selectall.Visible = cbl.Items.Count > 0;
+        }
+        remove.Visible = ticked > 0;
+        ph.Visible = ticked > 0;
+    }
 
     protected void cblsearch_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -843,7 +929,78 @@ public partial class About : System.Web.UI.Page
             lblerror.Text = "Please Enter Your Report Name";
         }
     }
+    protected void savestudent()
+    {
+        List<string> columns = new List<string>();
+        for (int i = 0; i < cblsearch.Items.Count; i++)
+        {
+            if (cblsearch.Items[i].Selected == true)
+            {
+                columns.Add(cblsearch.Items[i].Text);
+            }
+        }
+        Session["savestudent"] = new StWrap(columns);
+    }
+    protected void cbcollege_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(ddlcollege, cbcollege.Checked);
+        pickertext(ddlcollege, cbcollege, tbcollege, LinkButtoncol, PlaceHoldercollege, "College");
+    }
+    protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(ddlcollege, cbcollege, tbcollege, LinkButtoncol, PlaceHoldercollege, "College");
+    }
+    protected void LinkButtoncol_Click(object sender, EventArgs e)
+    {
+        pickerall(ddlcollege, false);
+        pickertext(ddlcollege, cbcollege, tbcollege, LinkButtoncol, PlaceHoldercollege, "College");
+    }
+    protected void ddlappno_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlappno, tbappno);
+    }
+    protected void ddladmno_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddladmno, tbadmno);
+    }
+    protected void ddlregno_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlregno, tbregno);
+    }
+    protected void ddlrollno_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlrollno, tbrollno);
+    }
+    protected void ddlstudname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlstudname, tbstudname);
+    }
+    protected void TextBoxpage_TextChanged(object sender, EventArgs e)
+    {
+        int page = 0;
+        int pages = (int)Math.Ceiling(FpEntry.Sheets[0].RowCount / (double)FpEntry.Sheets[0].PageSize);
+        int.TryParse(TextBoxpage.Text, out page);
+        if (page > 0 && page <= pages)
+        {
+            LabelE.Visible = false;
+            FpEntry.Sheets[0].CurrentPageIndex = page - 1;
+        }
+        else
+        {
+            LabelE.Visible = true;
+            LabelE.Text = "Exceed The Page Limit";
+        }
+    }
+    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+    protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        string[] cell = Convert.ToString(e.CommandArgument).Split(',');
+        FpEntry.Sheets[0].ActiveRow = Convert.ToInt32(cell[0]);
+    }
 }
+
 public class StWrap
 {
     public List<string> Prop5;
