@@ -4,6 +4,470 @@ namespace ASP {
     public partial class officemod_about_aspx : global::About, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList @__BuildControlddrselcol() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddrselcol = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddrselcol";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnsearch() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnsearch = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnsearch";
+            @__ctrl.Text = "Go";
+            @__ctrl.Click += new global::System.EventHandler(this.btnsearch_Click);
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlclear() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.clear = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "clear";
+            @__ctrl.Text = "Clear";
+            @__ctrl.Click += new global::System.EventHandler(this.clear_Click);
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllbl_error1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_error1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_error1";
+            @__ctrl.Visible = false;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblerror() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblerror = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblerror";
+            @__ctrl.Visible = false;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlRadioButton2() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.RadioButton2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadioButton2";
+            @__ctrl.Text = "Student Wise";
+            @__ctrl.GroupName = "Modifyview";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlRadioButtonexamcode() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.RadioButtonexamcode = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadioButtonexamcode";
+            @__ctrl.Text = "Exam Code";
+            @__ctrl.GroupName = "Modifycode";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlRadioButtonnonround() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.RadioButtonnonround = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadioButtonnonround";
+            @__ctrl.Text = "Non Round Off";
+            @__ctrl.GroupName = "Modifyround";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlRadioButtonroundoff() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.RadioButtonroundoff = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadioButtonroundoff";
+            @__ctrl.Text = "Round Off";
+            @__ctrl.GroupName = "Modifyround";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton @__BuildControlRadiototal() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.Radiototal = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Radiototal";
+            @__ctrl.Text = "Total";
+            @__ctrl.GroupName = "Modifyview";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlModifysp() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.Modifysp = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Modifysp";
+            @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.RadioButton @__ctrl3;
+            @__ctrl3 = this.@__BuildControlRadioButton2();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.RadioButton @__ctrl4;
+            @__ctrl4 = this.@__BuildControlRadioButtonexamcode();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.RadioButton @__ctrl5;
+            @__ctrl5 = this.@__BuildControlRadioButtonnonround();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.RadioButton @__ctrl6;
+            @__ctrl6 = this.@__BuildControlRadioButtonroundoff();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.RadioButton @__ctrl7;
+            @__ctrl7 = this.@__BuildControlRadiototal();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox @__BuildControlcb_print() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.cb_print = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cb_print";
+            @__ctrl.Text = "Print";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new global::System.EventHandler(this.cb_print_Checkedchange);
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox @__BuildControlcb_pdf() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.cb_pdf = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cb_pdf";
+            @__ctrl.Text = "PDF";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new global::System.EventHandler(this.cb_pdf_Checkedchange);
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnprint() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnprint = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnprint";
+            @__ctrl.Text = "Print";
+            @__ctrl.OnClientClick = "window.print(); return false;";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlDoprint() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.Doprint = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Doprint";
+            @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.@__BuildControlbtnprint();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlExcel() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.Excel = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Excel";
+            @__ctrl.Text = "Excel";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox @__BuildControlchkSelectAll() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.chkSelectAll = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "chkSelectAll";
+            @__ctrl.Text = "Select All";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlButton2() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.Button2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Button2";
+            @__ctrl.Text = "PDF";
+            @__ctrl.Font.Bold = true;
+            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
+            @__ctrl1 = @__ctrl.Font;
+            string[] @__ctrlArray2;
+            @__ctrlArray2 = new string[1];
+            @__ctrlArray2[0] = "Book Antiqua";
+            @__ctrl1.Names = @__ctrlArray2;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlPrintPDF() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.PrintPDF = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PrintPDF";
+            @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.@__BuildControlExcel();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.CheckBox @__ctrl4;
+            @__ctrl4 = this.@__BuildControlchkSelectAll();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.Button @__ctrl5;
+            @__ctrl5 = this.@__BuildControlButton2();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlPrintMaster() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.PrintMaster = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PrintMaster";
+            @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.CheckBox @__ctrl3;
+            @__ctrl3 = this.@__BuildControlcb_print();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.CheckBox @__ctrl4;
+            @__ctrl4 = this.@__BuildControlcb_pdf();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.Panel @__ctrl5;
+            @__ctrl5 = this.@__BuildControlDoprint();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                "));
+            global::System.Web.UI.WebControls.Panel @__ctrl6;
+            @__ctrl6 = this.@__BuildControlPrintPDF();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control7(global::AjaxControlToolkit.AccordionPaneCollection @__ctrl) {
+            global::AjaxControlToolkit.AccordionPane @__ctrl1;
+            @__ctrl1 = this.@__BuildControlAccordionPane1();
+            @__ctrl.Add(@__ctrl1);
+            global::AjaxControlToolkit.AccordionPane @__ctrl2;
+            @__ctrl2 = this.@__BuildControlAccordionPane2();
+            @__ctrl.Add(@__ctrl2);
+            global::AjaxControlToolkit.AccordionPane @__ctrl3;
+            @__ctrl3 = this.@__BuildControlAccordionPane3();
+            @__ctrl.Add(@__ctrl3);
+            global::AjaxControlToolkit.AccordionPane @__ctrl4;
+            @__ctrl4 = this.@__BuildControlAccordionPane4();
+            @__ctrl.Add(@__ctrl4);
+            global::AjaxControlToolkit.AccordionPane @__ctrl5;
+            @__ctrl5 = this.@__BuildControlAccordionPane5();
+            @__ctrl.Add(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.Accordion @__BuildControlAccordion1() {
             global::AjaxControlToolkit.Accordion @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.Accordion();
@@ -12,6 +476,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Accordion1";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(1000D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.@__BuildControl__control7(@__ctrl.Panes);
             return @__ctrl;
         }
         
@@ -29,6 +494,34 @@ namespace ASP {
             global::AjaxControlToolkit.Accordion @__ctrl1;
             @__ctrl1 = this.@__BuildControlAccordion1();
             @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            <table>\r\n                                <tr>\r\n                                    <td>\r\n                                        Spread Column\r\n                                        "));
+            global::System.Web.UI.WebControls.DropDownList @__ctrl2;
+            @__ctrl2 = this.@__BuildControlddrselcol();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.@__BuildControlbtnsearch();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.WebControls.Button @__ctrl4;
+            @__ctrl4 = this.@__BuildControlclear();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.WebControls.Label @__ctrl5;
+            @__ctrl5 = this.@__BuildControllbl_error1();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.WebControls.Label @__ctrl6;
+            @__ctrl6 = this.@__BuildControllblerror();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            "));
+            global::System.Web.UI.WebControls.Panel @__ctrl7;
+            @__ctrl7 = this.@__BuildControlModifysp();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.WebControls.Panel @__ctrl8;
+            @__ctrl8 = this.@__BuildControlPrintMaster();
+            @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                        "));
             return @__ctrl;
         }

@@ -9,7 +9,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class officemod_about_aspx : global::About, System.Web.IHttpHandler {
         
         /// <summary>

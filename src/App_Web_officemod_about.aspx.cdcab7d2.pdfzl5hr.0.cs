@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using FarPoint.Web.Spread;
 using FarPoint.Web.Spread.Model;
-using InfoSoftGlobal;
 
 namespace ASP
 {

@@ -45,16 +45,70 @@ public partial class About : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        data = (DataTable)Session["data"];
         if (!IsPostBack)
         {
             bindlist(ddlcollege, "Community_College_Code");
             pickertext(ddlcollege, cbcollege, tbcollege, LinkButtoncol, PlaceHoldercollege, "College");
             myCol.Visible = ddlcollege.Items.Count > 0;
+            bindpicker(cbldegree, "degree_code", CheckBoxdegree, tbdegree, LinkButtondegree, PlaceHolderdegree, "Degree");
+            bindpicker(cblbranch, "dept_code", CheckBoxbranch, tbbranch, LinkButtonbranch, PlaceHolderbranch, "Branch");
+            bindpicker(cblsection, "sections", CheckBoxsection, tbsection, LinkButtonsection, PlaceHoldersection, "Section");
+            bindpicker(cblsem, "current_semester", CheckBoxsem, tbsem, LinkButtonsemester, PlaceHoldersemester, "Semester");
+            bindpicker(cblseattype, "seattype", CheckBoxseat, tbseattype, LinkButtonseattype, PlaceHolderseattype, "Seat Type");
+            bindpicker(cblblood, "blood_group", CheckBoxblood, tbblood, LinkButtonblood, PlaceHolderblood, "Blood Group");
+            bindpicker(cblcaste, "caste", CheckBoxcaste, tbcaste, LinkButtoncaste, PlaceHoldercaste, "Caste");
+            bindpicker(cblreligion, "religion", CheckBoxreligion, tbreligion, LinkButtonreligion, PlaceHolderreligion, "Religion");
+            bindpicker(cblcomm, "community", CheckBoxcomm, tbcomm, LinkButtoncomm, PlaceHoldercomm, "Community");
+            bindpicker(cblregion, "region", CheckBoxregion, tbregion, LinkButtonregion, PlaceHolderregion, "Region");
+            bindpicker(cblmtongue, "mother_tongue", CheckBoxmtongue, tbmtongue, LinkButtonmtongue, PlaceHoldermtongue, "Mother Tongue");
+            bindpicker(cblfoccu, "father_occupation", CheckBoxfoccu, tbfoccu, LinkButtonfoccu, PlaceHolderfoccu, "Occupation");
+            bindpicker(cblfqual, "father_qualification", CheckBoxfqual, tbfqual, LinkButtonfqual, PlaceHolderfqual, "Qualification");
+            bindpicker(cblmoccu, "mother_occupation", CheckBoxmoccu, tbmoccu, LinkButtonmoccu, PlaceHoldermoccu, "Occupation");
+            bindpicker(cblmqual, "mother_qualification", CheckBoxmqual, tbmqual, LinkButtonmqual, PlaceHoldermqual, "Qualification");
+            bindpicker(cbldirect, "direct_reference", null, tbdirect, LinkButtondirect, PlaceHolderdirect, "Direct");
+            bindpicker(cblstaff, "referred_by_staff", null, tbstaffname, LinkButtonstaff, PlaceHolderstaff, "Staff");
+            bindlist(ddlbatchyrfrm, "batch_year");
+            bindlist(ddlbatchyrto, "batch_year");
+            bindlist(ddllaststudied, "sc_coll_last_studied");
+            bindlist(ddlhosday, "hostel_dayscholar");
+            bindlist(ddlconsultant, "referred_by_others");
+            bindlist(ddlpemailid1, "student_email");
+            DropDownList[] matches = { ddlappno, ddladmno, ddlregno, ddlrollno, ddlstudname, ddlfname, ddlmname, ddlgname };
+            for (int i = 0; i < matches.Length; i++)
+            {
+                matchlist(matches[i]);
+            }
+            DropDownList[] kinds = { ddlpstreet1, ddlpcity1, ddlpcountry1, ddlpdistrict1, ddlcdistrict1, ddlccountry1, ddlcstreet1, ddlccity1, ddlgdistrict1, ddlgcountry1, ddlgcity1, ddlgstreet1, ddlpstate1, ddlcstate1, ddlgstate1, drp_padress, drp_cadress, drp_gadress, drp_ppincode, drp_cpincode, drp_gpincode };
+            DropDownList[] values = { ddlpstreet, ddlpcity, ddlpcountry, ddlpdistrict, ddlcdistrict, ddlccountry, ddlcstreet, ddlccity, ddlgdistrict, ddlgcountry, ddlgcity, ddlgstreet, ddlpstate, ddlcstate, ddlgstate, drp_padress1, drp_cadress1, drp_gadress1, drp_ppincode1, drp_cpincode1, drp_gpincode1 };
+            string[] columns = { "streetn", "cityn", "countryn", "districtn", "districtc", "countryc", "streetc", "cityc", "districtg", "countryg", "cityg", "streetg", "staten", "statec", "stateg", "Current_Address", "parent_addressc", "parent_addressg", "parent_pincode", "parent_pincodep", "parent_pincodeg" };
+            for (int i = 0; i < kinds.Length; i++)
+            {
+                kinds[i].Items.Add("---Select---");
+                kinds[i].Items.Add("Equal");
+                kinds[i].Items.Add("Not Equal");
+                bindlist(values[i], columns[i]);
+                values[i].Items.Add("Others");
+            }
+            for (int i = 41; i < cblsearch.Items.Count; i++)
+            {
+                ddrselcol.Items.Add(cblsearch.Items[i].Text);
+            }
+            StWrap saved = (StWrap)Session["savestudent"];
+            for (int i = 0; saved != null && i < cblsearch.Items.Count; i++)
+            {
+                cblsearch.Items[i].Selected = saved.Prop5.Contains(cblsearch.Items[i].Text);
+            }
             DropDownListpage.Items.Add("10");
             DropDownListpage.Items.Add("25");
             DropDownListpage.Items.Add("50");
             DropDownListpage.Items.Add("100");
         }
+    }
+    protected void bindpicker(CheckBoxList cbl, string column, CheckBox selectall, TextBox tb, LinkButton remove, PlaceHolder ph, string label)
+    {
+        bindlist(cbl, column);
+        pickertext(cbl, selectall, tb, remove, ph, label);
     }
     protected void bindlist(ListControl list, string column)
     {
@@ -126,6 +180,32 @@ public partial class About : System.Web.UI.Page
         }
         remove.Visible = ticked > 0;
         ph.Visible = ticked > 0;
+    }
+    protected void addresskind(DropDownList kind, DropDownList values, TextBox tb)
+    {
+        values.Visible = kind.SelectedIndex != 0;
+        tb.Visible = values.Visible && values.SelectedItem.Text == "Others";
+        tb.Enabled = tb.Visible;
+    }
+    protected void mobileno(TextBox tb, Label lbl)
+    {
+        lbl.Visible = tb.Text != "" && !System.Text.RegularExpressions.Regex.IsMatch(tb.Text, "^[0-9]{10}$");
+    }
+    protected void todate(TextBox from, TextBox to, Label lbl)
+    {
+        if (from.Text == "")
+        {
+            lbl.Visible = true;
+            to.Text = "";
+        }
+    }
+    protected void referral()
+    {
+        tbdirect.Visible = rbdirect.Checked;
+        pdirect.Visible = rbdirect.Checked;
+        tbstaffname.Visible = RadioButton1.Checked;
+        pstaffname.Visible = RadioButton1.Checked;
+        ddlconsultant.Visible = rbothers.Checked;
     }
 
     protected void cblsearch_SelectedIndexChanged(object sender, EventArgs e)
@@ -249,6 +329,129 @@ public partial class About : System.Web.UI.Page
                     case "Guardian Pincode":
                         stradd = "parent_pincodeg";
                         break;
+                    case "Application No":
+                        stradd = "application_no";
+                        break;
+                    case "Admission No":
+                        stradd = "admission_no";
+                        break;
+                    case "Roll No":
+                        stradd = "roll_no";
+                        break;
+                    case "Register No":
+                        stradd = "reg_no";
+                        break;
+                    case "Student Name":
+                        stradd = "stud_name";
+                        break;
+                    case "Gender":
+                        stradd = "gender";
+                        break;
+                    case "Student Applied date":
+                        stradd = "applied_date";
+                        break;
+                    case "Student Admitted Date":
+                        stradd = "admitted_date";
+                        break;
+                    case "Student Date of Birth":
+                        stradd = "dob";
+                        break;
+                    case "Father Name":
+                        stradd = "father_name";
+                        break;
+                    case "Mother Name":
+                        stradd = "mother_name";
+                        break;
+                    case "Guardian Name":
+                        stradd = "guardian_name";
+                        break;
+                    case "Seat Type":
+                        stradd = "seattype";
+                        break;
+                    case "Blood Group":
+                        stradd = "blood_group";
+                        break;
+                    case "Caste":
+                        stradd = "caste";
+                        break;
+                    case "Religion":
+                        stradd = "religion";
+                        break;
+                    case "Community":
+                        stradd = "community";
+                        break;
+                    case "Region":
+                        stradd = "region";
+                        break;
+                    case "Mother Tongue":
+                        stradd = "mother_tongue";
+                        break;
+                    case "Father Occupation":
+                        stradd = "father_occupation";
+                        break;
+                    case "Father Qualification":
+                        stradd = "father_qualification";
+                        break;
+                    case "Father Mobile No.":
+                        stradd = "father_mobile";
+                        break;
+                    case "Father Office Mobile No":
+                        stradd = "father_office_mobile";
+                        break;
+                    case "Mother Occupation":
+                        stradd = "mother_occupation";
+                        break;
+                    case "Mother Qualification":
+                        stradd = "mother_qualification";
+                        break;
+                    case "Mother Mobile No":
+                        stradd = "mother_mobile";
+                        break;
+                    case "Mother Office Mobile No":
+                        stradd = "mother_office_mobile";
+                        break;
+                    case "Student Mobile No":
+                        stradd = "student_mobile";
+                        break;
+                    case "Student Personal EMail Id":
+                        stradd = "student_email";
+                        break;
+                    case "Permanent City":
+                        stradd = "cityn";
+                        break;
+                    case "Permanent District":
+                        stradd = "districtn";
+                        break;
+                    case "Permanent Country":
+                        stradd = "countryn";
+                        break;
+                    case "Permanent Street":
+                        stradd = "streetn";
+                        break;
+                    case "Contact City":
+                        stradd = "cityc";
+                        break;
+                    case "Contact District":
+                        stradd = "districtc";
+                        break;
+                    case "Contact Country":
+                        stradd = "countryc";
+                        break;
+                    case "Contact Street":
+                        stradd = "streetc";
+                        break;
+                    case "Guardian city":
+                        stradd = "cityg";
+                        break;
+                    case "Guardian District":
+                        stradd = "districtg";
+                        break;
+                    case "Guardian Country":
+                        stradd = "countryg";
+                        break;
+                    case "Guardian Street":
+                        stradd = "streetg";
+                        break;
                 }
                 if (strchked == 0)
                 {
@@ -263,6 +466,7 @@ public partial class About : System.Web.UI.Page
                 strchked = strchked + 1;
                 count = count + 1;
                 tborder.Text = stradd2;
+                tborder.Visible = true;
             }
         }
         if (count == 0)
@@ -305,6 +509,7 @@ public partial class About : System.Web.UI.Page
 
                 SqlDataAdapter d = new SqlDataAdapter(da);
                 d.Fill(data);
+                Session["data"] = data.Copy();
 
                 paging(data, 10);
                 data.Dispose();
@@ -975,6 +1180,484 @@ public partial class About : System.Web.UI.Page
     {
         matchkind(ddlstudname, tbstudname);
     }
+    protected void CheckBoxdegree_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cbldegree, CheckBoxdegree.Checked);
+        pickertext(cbldegree, CheckBoxdegree, tbdegree, LinkButtondegree, PlaceHolderdegree, "Degree");
+    }
+    protected void cbldegree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cbldegree, CheckBoxdegree, tbdegree, LinkButtondegree, PlaceHolderdegree, "Degree");
+    }
+    protected void LinkButtondegree_Click(object sender, EventArgs e)
+    {
+        pickerall(cbldegree, false);
+        pickertext(cbldegree, CheckBoxdegree, tbdegree, LinkButtondegree, PlaceHolderdegree, "Degree");
+    }
+    protected void CheckBoxbranch_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblbranch, CheckBoxbranch.Checked);
+        pickertext(cblbranch, CheckBoxbranch, tbbranch, LinkButtonbranch, PlaceHolderbranch, "Branch");
+    }
+    protected void cblbranch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblbranch, CheckBoxbranch, tbbranch, LinkButtonbranch, PlaceHolderbranch, "Branch");
+    }
+    protected void LinkButtonbranch_Click(object sender, EventArgs e)
+    {
+        pickerall(cblbranch, false);
+        pickertext(cblbranch, CheckBoxbranch, tbbranch, LinkButtonbranch, PlaceHolderbranch, "Branch");
+    }
+    protected void CheckBoxsection_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblsection, CheckBoxsection.Checked);
+        pickertext(cblsection, CheckBoxsection, tbsection, LinkButtonsection, PlaceHoldersection, "Section");
+    }
+    protected void cblsection_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblsection, CheckBoxsection, tbsection, LinkButtonsection, PlaceHoldersection, "Section");
+    }
+    protected void LinkButtonsec_Click(object sender, EventArgs e)
+    {
+        pickerall(cblsection, false);
+        pickertext(cblsection, CheckBoxsection, tbsection, LinkButtonsection, PlaceHoldersection, "Section");
+    }
+    protected void CheckBoxsem_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblsem, CheckBoxsem.Checked);
+        pickertext(cblsem, CheckBoxsem, tbsem, LinkButtonsemester, PlaceHoldersemester, "Semester");
+    }
+    protected void cblsem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblsem, CheckBoxsem, tbsem, LinkButtonsemester, PlaceHoldersemester, "Semester");
+    }
+    protected void LinkButtonsem_Click(object sender, EventArgs e)
+    {
+        pickerall(cblsem, false);
+        pickertext(cblsem, CheckBoxsem, tbsem, LinkButtonsemester, PlaceHoldersemester, "Semester");
+    }
+    protected void CheckBoxseat_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblseattype, CheckBoxseat.Checked);
+        pickertext(cblseattype, CheckBoxseat, tbseattype, LinkButtonseattype, PlaceHolderseattype, "Seat Type");
+    }
+    protected void cblseattype_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblseattype, CheckBoxseat, tbseattype, LinkButtonseattype, PlaceHolderseattype, "Seat Type");
+    }
+    protected void LinkButtonseattype_Click(object sender, EventArgs e)
+    {
+        pickerall(cblseattype, false);
+        pickertext(cblseattype, CheckBoxseat, tbseattype, LinkButtonseattype, PlaceHolderseattype, "Seat Type");
+    }
+    protected void CheckBoxblood_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblblood, CheckBoxblood.Checked);
+        pickertext(cblblood, CheckBoxblood, tbblood, LinkButtonblood, PlaceHolderblood, "Blood Group");
+    }
+    protected void cblblood_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblblood, CheckBoxblood, tbblood, LinkButtonblood, PlaceHolderblood, "Blood Group");
+    }
+    protected void LinkButtonblood_Click(object sender, EventArgs e)
+    {
+        pickerall(cblblood, false);
+        pickertext(cblblood, CheckBoxblood, tbblood, LinkButtonblood, PlaceHolderblood, "Blood Group");
+    }
+    protected void CheckBoxcaste_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblcaste, CheckBoxcaste.Checked);
+        pickertext(cblcaste, CheckBoxcaste, tbcaste, LinkButtoncaste, PlaceHoldercaste, "Caste");
+    }
+    protected void cblcaste_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblcaste, CheckBoxcaste, tbcaste, LinkButtoncaste, PlaceHoldercaste, "Caste");
+    }
+    protected void LinkButtoncaste_Click(object sender, EventArgs e)
+    {
+        pickerall(cblcaste, false);
+        pickertext(cblcaste, CheckBoxcaste, tbcaste, LinkButtoncaste, PlaceHoldercaste, "Caste");
+    }
+    protected void CheckBoxreligion_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblreligion, CheckBoxreligion.Checked);
+        pickertext(cblreligion, CheckBoxreligion, tbreligion, LinkButtonreligion, PlaceHolderreligion, "Religion");
+    }
+    protected void cblreligion_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblreligion, CheckBoxreligion, tbreligion, LinkButtonreligion, PlaceHolderreligion, "Religion");
+    }
+    protected void LinkButtonreligion_Click(object sender, EventArgs e)
+    {
+        pickerall(cblreligion, false);
+        pickertext(cblreligion, CheckBoxreligion, tbreligion, LinkButtonreligion, PlaceHolderreligion, "Religion");
+    }
+    protected void CheckBoxcomm_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblcomm, CheckBoxcomm.Checked);
+        pickertext(cblcomm, CheckBoxcomm, tbcomm, LinkButtoncomm, PlaceHoldercomm, "Community");
+    }
+    protected void cblcomm_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblcomm, CheckBoxcomm, tbcomm, LinkButtoncomm, PlaceHoldercomm, "Community");
+    }
+    protected void LinkButtoncomm_Click(object sender, EventArgs e)
+    {
+        pickerall(cblcomm, false);
+        pickertext(cblcomm, CheckBoxcomm, tbcomm, LinkButtoncomm, PlaceHoldercomm, "Community");
+    }
+    protected void CheckBoxregion_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblregion, CheckBoxregion.Checked);
+        pickertext(cblregion, CheckBoxregion, tbregion, LinkButtonregion, PlaceHolderregion, "Region");
+    }
+    protected void cblregion_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblregion, CheckBoxregion, tbregion, LinkButtonregion, PlaceHolderregion, "Region");
+    }
+    protected void LinkButtonregion_Click(object sender, EventArgs e)
+    {
+        pickerall(cblregion, false);
+        pickertext(cblregion, CheckBoxregion, tbregion, LinkButtonregion, PlaceHolderregion, "Region");
+    }
+    protected void CheckBoxmtongue_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblmtongue, CheckBoxmtongue.Checked);
+        pickertext(cblmtongue, CheckBoxmtongue, tbmtongue, LinkButtonmtongue, PlaceHoldermtongue, "Mother Tongue");
+    }
+    protected void cblmtongue_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblmtongue, CheckBoxmtongue, tbmtongue, LinkButtonmtongue, PlaceHoldermtongue, "Mother Tongue");
+    }
+    protected void LinkButtonmtongue_Click(object sender, EventArgs e)
+    {
+        pickerall(cblmtongue, false);
+        pickertext(cblmtongue, CheckBoxmtongue, tbmtongue, LinkButtonmtongue, PlaceHoldermtongue, "Mother Tongue");
+    }
+    protected void CheckBoxfoccu_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblfoccu, CheckBoxfoccu.Checked);
+        pickertext(cblfoccu, CheckBoxfoccu, tbfoccu, LinkButtonfoccu, PlaceHolderfoccu, "Occupation");
+    }
+    protected void cblfoccu_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblfoccu, CheckBoxfoccu, tbfoccu, LinkButtonfoccu, PlaceHolderfoccu, "Occupation");
+    }
+    protected void LinkButtonfoccu_Click(object sender, EventArgs e)
+    {
+        pickerall(cblfoccu, false);
+        pickertext(cblfoccu, CheckBoxfoccu, tbfoccu, LinkButtonfoccu, PlaceHolderfoccu, "Occupation");
+    }
+    protected void CheckBoxfqual_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblfqual, CheckBoxfqual.Checked);
+        pickertext(cblfqual, CheckBoxfqual, tbfqual, LinkButtonfqual, PlaceHolderfqual, "Qualification");
+    }
+    protected void cblfqual_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblfqual, CheckBoxfqual, tbfqual, LinkButtonfqual, PlaceHolderfqual, "Qualification");
+    }
+    protected void LinkButtonfqual_Click(object sender, EventArgs e)
+    {
+        pickerall(cblfqual, false);
+        pickertext(cblfqual, CheckBoxfqual, tbfqual, LinkButtonfqual, PlaceHolderfqual, "Qualification");
+    }
+    protected void CheckBoxmoccu_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblmoccu, CheckBoxmoccu.Checked);
+        pickertext(cblmoccu, CheckBoxmoccu, tbmoccu, LinkButtonmoccu, PlaceHoldermoccu, "Occupation");
+    }
+    protected void cblmoccu_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblmoccu, CheckBoxmoccu, tbmoccu, LinkButtonmoccu, PlaceHoldermoccu, "Occupation");
+    }
+    protected void LinkButtonmoccu_Click(object sender, EventArgs e)
+    {
+        pickerall(cblmoccu, false);
+        pickertext(cblmoccu, CheckBoxmoccu, tbmoccu, LinkButtonmoccu, PlaceHoldermoccu, "Occupation");
+    }
+    protected void CheckBoxmqual_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblmqual, CheckBoxmqual.Checked);
+        pickertext(cblmqual, CheckBoxmqual, tbmqual, LinkButtonmqual, PlaceHoldermqual, "Qualification");
+    }
+    protected void cblmqual_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblmqual, CheckBoxmqual, tbmqual, LinkButtonmqual, PlaceHoldermqual, "Qualification");
+    }
+    protected void LinkButtonmqual_Click(object sender, EventArgs e)
+    {
+        pickerall(cblmqual, false);
+        pickertext(cblmqual, CheckBoxmqual, tbmqual, LinkButtonmqual, PlaceHoldermqual, "Qualification");
+    }
+    protected void cbldirect_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cbldirect, null, tbdirect, LinkButtondirect, PlaceHolderdirect, "Direct");
+    }
+    protected void LinkButtondirect_Click(object sender, EventArgs e)
+    {
+        pickerall(cbldirect, false);
+        pickertext(cbldirect, null, tbdirect, LinkButtondirect, PlaceHolderdirect, "Direct");
+    }
+    protected void cblstaff_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        pickertext(cblstaff, null, tbstaffname, LinkButtonstaff, PlaceHolderstaff, "Staff");
+    }
+    protected void LinkButtonstaff_Click(object sender, EventArgs e)
+    {
+        pickerall(cblstaff, false);
+        pickertext(cblstaff, null, tbstaffname, LinkButtonstaff, PlaceHolderstaff, "Staff");
+    }
+    protected void tbblood_TextChanged(object sender, EventArgs e)
+    {
+        pickertext(cblblood, CheckBoxblood, tbblood, LinkButtonblood, PlaceHolderblood, "Blood Group");
+    }
+    protected void ddlfname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlfname, tbfname);
+    }
+    protected void ddlmname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlmname, tbmname);
+    }
+    protected void ddlgname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        matchkind(ddlgname, tbgname);
+    }
+    protected void tbfname_TextChanged(object sender, EventArgs e)
+    {
+    }
+    protected void ddlpstreet1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpstreet1, ddlpstreet, tbpstreet);
+    }
+    protected void ddlpstreet_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpstreet1, ddlpstreet, tbpstreet);
+    }
+    protected void ddlpcity1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpcity1, ddlpcity, tbpcity);
+    }
+    protected void ddlpcity_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpcity1, ddlpcity, tbpcity);
+    }
+    protected void ddlpcountry1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpcountry1, ddlpcountry, tbpcountry);
+    }
+    protected void ddlpcountry_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpcountry1, ddlpcountry, tbpcountry);
+    }
+    protected void ddlpdistrict1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpdistrict1, ddlpdistrict, tbpdistrict);
+    }
+    protected void ddlpdistrict_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpdistrict1, ddlpdistrict, tbpdistrict);
+    }
+    protected void ddlcdistrict1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcdistrict1, ddlcdistrict, tbcdistrict);
+    }
+    protected void ddlcdistrict_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcdistrict1, ddlcdistrict, tbcdistrict);
+    }
+    protected void ddlccountry1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlccountry1, ddlccountry, tbccountry);
+    }
+    protected void ddlccountry_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlccountry1, ddlccountry, tbccountry);
+    }
+    protected void ddlcstreet1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcstreet1, ddlcstreet, tbcstreet);
+    }
+    protected void ddlcstreet_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcstreet1, ddlcstreet, tbcstreet);
+    }
+    protected void ddlccity1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlccity1, ddlccity, tbccity);
+    }
+    protected void ddlccity_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlccity1, ddlccity, tbccity);
+    }
+    protected void ddlgdistrict1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgdistrict1, ddlgdistrict, tbgdistrict);
+    }
+    protected void ddlgdistrict_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgdistrict1, ddlgdistrict, tbgdistrict);
+    }
+    protected void ddlgcountry1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgcountry1, ddlgcountry, tbgcountry);
+    }
+    protected void ddlgcountry_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgcountry1, ddlgcountry, tbgcountry);
+    }
+    protected void ddlgcity1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgcity1, ddlgcity, tbgcity);
+    }
+    protected void ddlgcity_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgcity1, ddlgcity, tbgcity);
+    }
+    protected void ddlgstreet1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgstreet1, ddlgstreet, tbgstreet);
+    }
+    protected void ddlgstreet_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgstreet1, ddlgstreet, tbgstreet);
+    }
+    protected void ddlpstate1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpstate1, ddlpstate, tbstatep);
+    }
+    protected void ddlpstate_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlpstate1, ddlpstate, tbstatep);
+    }
+    protected void ddlcstate1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcstate1, ddlcstate, tbstatec);
+    }
+    protected void ddlcstate_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlcstate1, ddlcstate, tbstatec);
+    }
+    protected void ddlgstate1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgstate1, ddlgstate, tbstateg);
+    }
+    protected void ddlgstate_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(ddlgstate1, ddlgstate, tbstateg);
+    }
+    protected void drp_padress_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_padress, drp_padress1, txt_padress);
+    }
+    protected void drp_padress1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_padress, drp_padress1, txt_padress);
+    }
+    protected void drp_cadress_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_cadress, drp_cadress1, txt_cadress);
+    }
+    protected void drp_cadress1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_cadress, drp_cadress1, txt_cadress);
+    }
+    protected void drp_gadress_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_gadress, drp_gadress1, txt_gadress);
+    }
+    protected void drp_gadress1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_gadress, drp_gadress1, txt_gadress);
+    }
+    protected void drp_ppincode_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_ppincode, drp_ppincode1, txt_ppincode);
+    }
+    protected void drp_ppincode1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_ppincode, drp_ppincode1, txt_ppincode);
+    }
+    protected void drp_cpincode_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_cpincode, drp_cpincode1, txt_cpincode);
+    }
+    protected void drp_cpincode1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_cpincode, drp_cpincode1, txt_cpincode);
+    }
+    protected void drp_gpincode_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_gpincode, drp_gpincode1, txt_gpincode);
+    }
+    protected void drp_gpincode1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        addresskind(drp_gpincode, drp_gpincode1, txt_gpincode);
+    }
+    protected void ddlpemailid1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+    protected void tbfmobno_TextChanged(object sender, EventArgs e)
+    {
+        mobileno(tbfmobno, lblfmobno);
+    }
+    protected void tbfoffno_TextChanged(object sender, EventArgs e)
+    {
+        mobileno(tbfoffno, lblfoffno);
+    }
+    protected void tbmmobno_TextChanged(object sender, EventArgs e)
+    {
+        mobileno(tbmmobno, lblmmobno);
+    }
+    protected void tbmoffno_TextChanged(object sender, EventArgs e)
+    {
+        mobileno(tbmoffno, lblmoffno);
+    }
+    protected void tbstudmobno_TextChanged(object sender, EventArgs e)
+    {
+        mobileno(tbstudmobno, lblsmobno);
+    }
+    protected void tbfromadmdt_TextChanged(object sender, EventArgs e)
+    {
+        Labeldatead.Visible = false;
+    }
+    protected void tbtoadmdt_TextChanged(object sender, EventArgs e)
+    {
+        todate(tbfromadmdt, tbtoadmdt, Labeldatead);
+    }
+    protected void tbfromappdt_TextChanged(object sender, EventArgs e)
+    {
+        Labeldateap.Visible = false;
+    }
+    protected void tbtoappdt_TextChanged(object sender, EventArgs e)
+    {
+        todate(tbfromappdt, tbtoappdt, Labeldateap);
+    }
+    protected void rbdirect_CheckedChanged(object sender, EventArgs e)
+    {
+        referral();
+    }
+    protected void rbstaffname_CheckedChanged(object sender, EventArgs e)
+    {
+        referral();
+    }
+    protected void rbothers_CheckedChanged(object sender, EventArgs e)
+    {
+        referral();
+    }
+    protected void ddlconsultant_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+    protected void CheckBoxselect_CheckedChanged(object sender, EventArgs e)
+    {
+        pickerall(cblsearch, CheckBoxselect.Checked);
+    }
+    protected void LinkButtonsremove_Click(object sender, EventArgs e)
+    {
+        pickerall(cblsearch, false);
+        tborder.Text = "";
+    }
     protected void TextBoxpage_TextChanged(object sender, EventArgs e)
     {
         int page = 0;
@@ -993,6 +1676,11 @@ public partial class About : System.Web.UI.Page
     }
     protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        bool rows = FpEntry.Sheets[0].RowCount > 0;
+        lblrptname.Visible = rows;
+        txtexcelname.Visible = rows;
+        butxcel.Visible = rows;
+        btnprintmaster.Visible = rows;
     }
     protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {

@@ -597,5 +597,83 @@ namespace ASP {
                 @__ctrl.SelectedIndexChanged += new global::System.EventHandler(this.ddlconsultant_SelectedIndexChanged);
                 return @__ctrl;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbldirect() {
+                global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+                @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+                this.cbldirect = @__ctrl;
+                @__ctrl.ApplyStyleSheetSkin(this.Page);
+                @__ctrl.ID = "cbldirect";
+                @__ctrl.AutoPostBack = true;
+                @__ctrl.Font.Bold = true;
+                @__ctrl.Font.Names = new string[] {
+                        "Book Antiqua"};
+                @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+                @__ctrl.SelectedIndexChanged += new global::System.EventHandler(this.cbldirect_SelectedIndexChanged);
+                return @__ctrl;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private global::System.Web.UI.WebControls.Panel __BuildControlpdirect() {
+                global::System.Web.UI.WebControls.Panel @__ctrl;
+                @__ctrl = new global::System.Web.UI.WebControls.Panel();
+                this.pdirect = @__ctrl;
+                @__ctrl.TemplateControl = this;
+                @__ctrl.ApplyStyleSheetSkin(this.Page);
+                @__ctrl.ID = "pdirect";
+                @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(112, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(134, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.BorderColor = global::System.Drawing.Color.Black;
+                @__ctrl.BorderStyle = global::System.Web.UI.WebControls.BorderStyle.Solid;
+                @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(2, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.BackColor = global::System.Drawing.Color.White;
+                @__ctrl.ScrollBars = global::System.Web.UI.WebControls.ScrollBars.Vertical;
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+                                                            "));
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.__BuildControlcbldirect());
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+                                                        "));
+                return @__ctrl;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcblstaff() {
+                global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+                @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+                this.cblstaff = @__ctrl;
+                @__ctrl.ApplyStyleSheetSkin(this.Page);
+                @__ctrl.ID = "cblstaff";
+                @__ctrl.AutoPostBack = true;
+                @__ctrl.Font.Bold = true;
+                @__ctrl.Font.Names = new string[] {
+                        "Book Antiqua"};
+                @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+                @__ctrl.SelectedIndexChanged += new global::System.EventHandler(this.cblstaff_SelectedIndexChanged);
+                return @__ctrl;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private global::System.Web.UI.WebControls.Panel __BuildControlpstaffname() {
+                global::System.Web.UI.WebControls.Panel @__ctrl;
+                @__ctrl = new global::System.Web.UI.WebControls.Panel();
+                this.pstaffname = @__ctrl;
+                @__ctrl.TemplateControl = this;
+                @__ctrl.ApplyStyleSheetSkin(this.Page);
+                @__ctrl.ID = "pstaffname";
+                @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(112, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(134, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.BorderColor = global::System.Drawing.Color.Black;
+                @__ctrl.BorderStyle = global::System.Web.UI.WebControls.BorderStyle.Solid;
+                @__ctrl.BorderWidth = new global::System.Web.UI.WebControls.Unit(2, global::System.Web.UI.WebControls.UnitType.Pixel);
+                @__ctrl.BackColor = global::System.Drawing.Color.White;
+                @__ctrl.ScrollBars = global::System.Web.UI.WebControls.ScrollBars.Vertical;
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+                                                            "));
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.__BuildControlcblstaff());
+                ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+                                                        "));
+                return @__ctrl;
+            }
         }
 }

@@ -74,11 +74,14 @@ namespace AjaxControlToolkit
         }
     }
 
+    // A pane: its header template in HeaderContainer (static, so kept out of view state),
+    // its content template in ContentContainer, both instantiated at Init.
     public class AccordionPane : WebControl
     {
         public AccordionPane() : base(HtmlTextWriterTag.Div)
         {
             HeaderContainer = new WebControl(HtmlTextWriterTag.Div);
+            HeaderContainer.EnableViewState = false;
             ContentContainer = new WebControl(HtmlTextWriterTag.Div);
         }
 

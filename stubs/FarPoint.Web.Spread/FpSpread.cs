@@ -1,6 +1,7 @@
 // Stand-in for FarPoint Spread for Web Forms, which is commercial and not served here. A real grid with
 // only the members the page calls: sparse cells, column and row headers and hidden columns, kept in view
 // state across postbacks, rendered as an HTML table; clicking a cell posts back CellClick.
+// The table shows the sheet's columns and any further column whose cells hold text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -255,12 +256,13 @@ namespace FarPoint.Web.Spread
         protected override void RenderContents(HtmlTextWriter writer)
         {
             SheetView sheet = ActiveSheetView;
+            int columns = Math.Max(sheet.ColumnCount, sheet.Cells.UsedColumns(sheet.RowCount));
             writer.AddAttribute(HtmlTextWriterAttribute.Border, "1");
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
             writer.RenderBeginTag(HtmlTextWriterTag.Th);
             writer.RenderEndTag();
-            for (int c = 0; c < sheet.ColumnCount; c++)
+            for (int c = 0; c < columns; c++)
             {
                 if (!sheet.Columns[c].Visible)
                     continue;
@@ -278,7 +280,7 @@ namespace FarPoint.Web.Spread
                 writer.RenderBeginTag(HtmlTextWriterTag.Th);
                 writer.WriteEncodedText(sheet.RowHeader.Cells[r, 0].Text ?? "");
                 writer.RenderEndTag();
-                for (int c = 0; c < sheet.ColumnCount; c++)
+                for (int c = 0; c < columns; c++)
                 {
                     if (!sheet.Columns[c].Visible)
                         continue;
@@ -323,6 +325,19 @@ namespace FarPoint.Web.Spread.Model
                 }
                 return cell;
             }
+        }
+
+        // How many columns the first rows use: one past the last column holding text.
+        internal int UsedColumns(int rows)
+        {
+            int used = 0;
+            foreach (KeyValuePair<string, Cell> cell in cells)
+            {
+                string[] place = cell.Key.Split(',');
+                if (cell.Value.Text != null && int.Parse(place[0]) < rows)
+                    used = Math.Max(used, int.Parse(place[1]) + 1);
+            }
+            return used;
         }
 
         internal object Save()

@@ -17,6 +17,15 @@ namespace OfficeMOD.Tests
         public const string Page = "http://127.0.0.1:8080/OfficeMOD/About.aspx";
         public const string Connection = "Data Source=127.0.0.1,14330;Initial Catalog=erp;User ID=sa;Password=sa;Encrypt=false";
 
+        // Four applications, the rows most tests search and pick from.
+        public static void Students()
+        {
+            Rows("Community_College_Code=KCE|batch_year=2018|degree_code=BE|dept_code=CSE|sections=A|current_semester=1|blood_group=A+|caste=BC|religion=Hindu|community=BC|region=Urban|mother_tongue=Tamil|father_occupation=Farmer|father_qualification=HSC|mother_occupation=Teacher|mother_qualification=BA|seattype=Merit|direct_reference=Principal|referred_by_staff=Kumar|referred_by_others=Agency One|streetn=Gandhi Road|cityn=Coimbatore|student_email=a@kce.in",
+                "Community_College_Code=KCT|batch_year=2019|degree_code=BE|dept_code=ECE|sections=B|current_semester=3|blood_group=O+|caste=MBC|religion=Christian|community=MBC|region=Rural|mother_tongue=Telugu|father_occupation=Driver|father_qualification=SSLC|mother_occupation=Nurse|mother_qualification=BSc|seattype=Management|direct_reference=Dean|referred_by_staff=Ravi|referred_by_others=Agency Two|streetn=Nehru Street|cityn=Erode|student_email=b@kct.in",
+                "Community_College_Code=KCE|batch_year=2018|degree_code=ME|dept_code=CSE|sections=A|current_semester=1|blood_group=A+|caste=BC|religion=Hindu|community=BC|region=Urban|mother_tongue=Tamil|father_occupation=Farmer|father_qualification=HSC|mother_occupation=Teacher|mother_qualification=BA|seattype=Merit|streetn=Gandhi Road|cityn=Coimbatore",
+                "Community_College_Code=PSG|batch_year=2019|degree_code=BSc|dept_code=MATHS|sections=C|current_semester=5|blood_group=B+|caste=OC|religion=Muslim|community=OC|region=Urban|mother_tongue=Urdu|father_occupation=Clerk|father_qualification=BCom|mother_occupation=Doctor|mother_qualification=MBBS|seattype=Merit|streetn=Anna Salai|cityn=Chennai");
+        }
+
         public static void Rows(params string[] rows)
         {
             using (SqlConnection con = new SqlConnection(Connection))
@@ -95,7 +104,7 @@ namespace OfficeMOD.Tests
                 Fields[name] = Attribute(input.Value, "value") ?? (type == "checkbox" ? "on" : "");
             }
             foreach (Match area in Regex.Matches(Html, "<textarea [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-                Fields[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value.TrimStart('\r', '\n'));
+                Fields[area.Groups[1].Value] = HttpUtility.HtmlDecode(area.Groups[2].Value.TrimStart('\r', '\n', '\t'));
             foreach (Match select in Regex.Matches(Html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
                 if (select.Value.Substring(0, select.Value.IndexOf('>')).Contains("disabled="))
@@ -132,6 +141,29 @@ namespace OfficeMOD.Tests
                 if (box.Value.Contains("checked="))
                     ticked.Add(Attribute(box.Value, "value"));
             return ticked;
+        }
+
+        // The change that ticks the item of a CheckBoxList whose text is given.
+        public string Item(string id, string text)
+        {
+            return id + "$" + Items(id).IndexOf(text) + "=" + text;
+        }
+
+        // The spread's rows as rendered: the row header, then the shown cells.
+        public List<string[]> Spread()
+        {
+            List<string[]> rows = new List<string[]>();
+            string table = Html.Substring(Html.IndexOf("id=\"ctl00_MainContent_FpSpread1\""));
+            table = table.Substring(0, table.IndexOf("</table>"));
+            foreach (Match row in Regex.Matches(table, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline))
+            {
+                List<string> cells = new List<string>();
+                foreach (Match cell in Regex.Matches(row.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>", RegexOptions.Singleline))
+                    cells.Add(HttpUtility.HtmlDecode(cell.Groups[1].Value));
+                rows.Add(cells.ToArray());
+            }
+            rows.RemoveAt(0);
+            return rows;
         }
 
         public List<string> Items(string id)

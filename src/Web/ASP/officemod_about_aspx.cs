@@ -153,6 +153,57 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control14(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <span style=\"margin-left: 12px;\">Course Details</span>"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlDiv18() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div18 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Div18";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "btn");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                <span style=\"margin-left: 12px;\">Batch, Degree and Semester</span>\r\n                                            "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label1";
+            @__ctrl.Text = "Batch Year";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel55() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label55 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label55";
+            @__ctrl.Text = "From";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control15(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
@@ -727,6 +778,452 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Guardian Street";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control60() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Student Batch Year";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control61() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Degree";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control62() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Department";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control63() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Semester";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control64() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Direct Reference";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control65() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Referred by Staff";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control66() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Referred by Others";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control67() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Hostler/Day Scholar";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control68() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Last Studied School/College Name";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control69() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Permanent State";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control70() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Contact State";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control71() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Guardian State";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control72() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Remarks";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control73() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "College";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control74() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "SSLC Percentage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control75() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Year of Completion SSLC";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control76() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "HSC  Percentage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control77() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Year of Completion HSC";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control78() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Diploma Percentage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control79() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Year of Completion Diploma";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control80() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "UG Percentage";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control81() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Year of Completion UG";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control82() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Permanent Address";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control83() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Contact Address";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control84() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Guardian Address";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control85() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Permanent Pincode";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control86() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Contact Pincode";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control87() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Guardian Pincode";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control18(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control19();
+            @__ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control20();
+            @__ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3 = this.__BuildControl__control21();
+            @__ctrl.Add(__ctrl3);
+            System.Web.UI.WebControls.ListItem __ctrl4 = this.__BuildControl__control22();
+            @__ctrl.Add(__ctrl4);
+            System.Web.UI.WebControls.ListItem __ctrl5 = this.__BuildControl__control23();
+            @__ctrl.Add(__ctrl5);
+            System.Web.UI.WebControls.ListItem __ctrl6 = this.__BuildControl__control24();
+            @__ctrl.Add(__ctrl6);
+            System.Web.UI.WebControls.ListItem __ctrl7 = this.__BuildControl__control25();
+            @__ctrl.Add(__ctrl7);
+            System.Web.UI.WebControls.ListItem __ctrl8 = this.__BuildControl__control26();
+            @__ctrl.Add(__ctrl8);
+            System.Web.UI.WebControls.ListItem __ctrl9 = this.__BuildControl__control27();
+            @__ctrl.Add(__ctrl9);
+            System.Web.UI.WebControls.ListItem __ctrl10 = this.__BuildControl__control28();
+            @__ctrl.Add(__ctrl10);
+            System.Web.UI.WebControls.ListItem __ctrl11 = this.__BuildControl__control29();
+            @__ctrl.Add(__ctrl11);
+            System.Web.UI.WebControls.ListItem __ctrl12 = this.__BuildControl__control30();
+            @__ctrl.Add(__ctrl12);
+            System.Web.UI.WebControls.ListItem __ctrl13 = this.__BuildControl__control31();
+            @__ctrl.Add(__ctrl13);
+            System.Web.UI.WebControls.ListItem __ctrl14 = this.__BuildControl__control32();
+            @__ctrl.Add(__ctrl14);
+            System.Web.UI.WebControls.ListItem __ctrl15 = this.__BuildControl__control33();
+            @__ctrl.Add(__ctrl15);
+            System.Web.UI.WebControls.ListItem __ctrl16 = this.__BuildControl__control34();
+            @__ctrl.Add(__ctrl16);
+            System.Web.UI.WebControls.ListItem __ctrl17 = this.__BuildControl__control35();
+            @__ctrl.Add(__ctrl17);
+            System.Web.UI.WebControls.ListItem __ctrl18 = this.__BuildControl__control36();
+            @__ctrl.Add(__ctrl18);
+            System.Web.UI.WebControls.ListItem __ctrl19 = this.__BuildControl__control37();
+            @__ctrl.Add(__ctrl19);
+            System.Web.UI.WebControls.ListItem __ctrl20 = this.__BuildControl__control38();
+            @__ctrl.Add(__ctrl20);
+            System.Web.UI.WebControls.ListItem __ctrl21 = this.__BuildControl__control39();
+            @__ctrl.Add(__ctrl21);
+            System.Web.UI.WebControls.ListItem __ctrl22 = this.__BuildControl__control40();
+            @__ctrl.Add(__ctrl22);
+            System.Web.UI.WebControls.ListItem __ctrl23 = this.__BuildControl__control41();
+            @__ctrl.Add(__ctrl23);
+            System.Web.UI.WebControls.ListItem __ctrl24 = this.__BuildControl__control42();
+            @__ctrl.Add(__ctrl24);
+            System.Web.UI.WebControls.ListItem __ctrl25 = this.__BuildControl__control43();
+            @__ctrl.Add(__ctrl25);
+            System.Web.UI.WebControls.ListItem __ctrl26 = this.__BuildControl__control44();
+            @__ctrl.Add(__ctrl26);
+            System.Web.UI.WebControls.ListItem __ctrl27 = this.__BuildControl__control45();
+            @__ctrl.Add(__ctrl27);
+            System.Web.UI.WebControls.ListItem __ctrl28 = this.__BuildControl__control46();
+            @__ctrl.Add(__ctrl28);
+            System.Web.UI.WebControls.ListItem __ctrl29 = this.__BuildControl__control47();
+            @__ctrl.Add(__ctrl29);
+            System.Web.UI.WebControls.ListItem __ctrl30 = this.__BuildControl__control48();
+            @__ctrl.Add(__ctrl30);
+            System.Web.UI.WebControls.ListItem __ctrl31 = this.__BuildControl__control49();
+            @__ctrl.Add(__ctrl31);
+            System.Web.UI.WebControls.ListItem __ctrl32 = this.__BuildControl__control50();
+            @__ctrl.Add(__ctrl32);
+            System.Web.UI.WebControls.ListItem __ctrl33 = this.__BuildControl__control51();
+            @__ctrl.Add(__ctrl33);
+            System.Web.UI.WebControls.ListItem __ctrl34 = this.__BuildControl__control52();
+            @__ctrl.Add(__ctrl34);
+            System.Web.UI.WebControls.ListItem __ctrl35 = this.__BuildControl__control53();
+            @__ctrl.Add(__ctrl35);
+            System.Web.UI.WebControls.ListItem __ctrl36 = this.__BuildControl__control54();
+            @__ctrl.Add(__ctrl36);
+            System.Web.UI.WebControls.ListItem __ctrl37 = this.__BuildControl__control55();
+            @__ctrl.Add(__ctrl37);
+            System.Web.UI.WebControls.ListItem __ctrl38 = this.__BuildControl__control56();
+            @__ctrl.Add(__ctrl38);
+            System.Web.UI.WebControls.ListItem __ctrl39 = this.__BuildControl__control57();
+            @__ctrl.Add(__ctrl39);
+            System.Web.UI.WebControls.ListItem __ctrl40 = this.__BuildControl__control58();
+            @__ctrl.Add(__ctrl40);
+            System.Web.UI.WebControls.ListItem __ctrl41 = this.__BuildControl__control59();
+            @__ctrl.Add(__ctrl41);
+            System.Web.UI.WebControls.ListItem __ctrl42 = this.__BuildControl__control60();
+            @__ctrl.Add(__ctrl42);
+            System.Web.UI.WebControls.ListItem __ctrl43 = this.__BuildControl__control61();
+            @__ctrl.Add(__ctrl43);
+            System.Web.UI.WebControls.ListItem __ctrl44 = this.__BuildControl__control62();
+            @__ctrl.Add(__ctrl44);
+            System.Web.UI.WebControls.ListItem __ctrl45 = this.__BuildControl__control63();
+            @__ctrl.Add(__ctrl45);
+            System.Web.UI.WebControls.ListItem __ctrl46 = this.__BuildControl__control64();
+            @__ctrl.Add(__ctrl46);
+            System.Web.UI.WebControls.ListItem __ctrl47 = this.__BuildControl__control65();
+            @__ctrl.Add(__ctrl47);
+            System.Web.UI.WebControls.ListItem __ctrl48 = this.__BuildControl__control66();
+            @__ctrl.Add(__ctrl48);
+            System.Web.UI.WebControls.ListItem __ctrl49 = this.__BuildControl__control67();
+            @__ctrl.Add(__ctrl49);
+            System.Web.UI.WebControls.ListItem __ctrl50 = this.__BuildControl__control68();
+            @__ctrl.Add(__ctrl50);
+            System.Web.UI.WebControls.ListItem __ctrl51 = this.__BuildControl__control69();
+            @__ctrl.Add(__ctrl51);
+            System.Web.UI.WebControls.ListItem __ctrl52 = this.__BuildControl__control70();
+            @__ctrl.Add(__ctrl52);
+            System.Web.UI.WebControls.ListItem __ctrl53 = this.__BuildControl__control71();
+            @__ctrl.Add(__ctrl53);
+            System.Web.UI.WebControls.ListItem __ctrl54 = this.__BuildControl__control72();
+            @__ctrl.Add(__ctrl54);
+            System.Web.UI.WebControls.ListItem __ctrl55 = this.__BuildControl__control73();
+            @__ctrl.Add(__ctrl55);
+            System.Web.UI.WebControls.ListItem __ctrl56 = this.__BuildControl__control74();
+            @__ctrl.Add(__ctrl56);
+            System.Web.UI.WebControls.ListItem __ctrl57 = this.__BuildControl__control75();
+            @__ctrl.Add(__ctrl57);
+            System.Web.UI.WebControls.ListItem __ctrl58 = this.__BuildControl__control76();
+            @__ctrl.Add(__ctrl58);
+            System.Web.UI.WebControls.ListItem __ctrl59 = this.__BuildControl__control77();
+            @__ctrl.Add(__ctrl59);
+            System.Web.UI.WebControls.ListItem __ctrl60 = this.__BuildControl__control78();
+            @__ctrl.Add(__ctrl60);
+            System.Web.UI.WebControls.ListItem __ctrl61 = this.__BuildControl__control79();
+            @__ctrl.Add(__ctrl61);
+            System.Web.UI.WebControls.ListItem __ctrl62 = this.__BuildControl__control80();
+            @__ctrl.Add(__ctrl62);
+            System.Web.UI.WebControls.ListItem __ctrl63 = this.__BuildControl__control81();
+            @__ctrl.Add(__ctrl63);
+            System.Web.UI.WebControls.ListItem __ctrl64 = this.__BuildControl__control82();
+            @__ctrl.Add(__ctrl64);
+            System.Web.UI.WebControls.ListItem __ctrl65 = this.__BuildControl__control83();
+            @__ctrl.Add(__ctrl65);
+            System.Web.UI.WebControls.ListItem __ctrl66 = this.__BuildControl__control84();
+            @__ctrl.Add(__ctrl66);
+            System.Web.UI.WebControls.ListItem __ctrl67 = this.__BuildControl__control85();
+            @__ctrl.Add(__ctrl67);
+            System.Web.UI.WebControls.ListItem __ctrl68 = this.__BuildControl__control86();
+            @__ctrl.Add(__ctrl68);
+            System.Web.UI.WebControls.ListItem __ctrl69 = this.__BuildControl__control87();
+            @__ctrl.Add(__ctrl69);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlcblsearch() {
+            System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.cblsearch = @__ctrl;
+            
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cblsearch";
+            @__ctrl.RepeatColumns = 4;
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            this.__BuildControl__control18(@__ctrl.Items);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cblsearch_SelectedIndexChanged1);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control17(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControlCheckBoxselect();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.LinkButton __ctrl2 = this.__BuildControlLinkButtonsremove();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.CheckBoxList __ctrl3 = this.__BuildControlcblsearch();
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl4 = this.__BuildControltborder();
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n            </table>\r\n        "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.AccordionPane __BuildControlAccordionPane5() {
+            AjaxControlToolkit.AccordionPane @__ctrl;
+            @__ctrl = new AjaxControlToolkit.AccordionPane();
+            this.AccordionPane5 = @__ctrl;
+            
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control16));
+            @__ctrl.Content = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control17));
+            @__ctrl.ID = "AccordionPane5";
             return @__ctrl;
         }
     }

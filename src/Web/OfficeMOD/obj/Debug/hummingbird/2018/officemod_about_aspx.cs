@@ -22,7 +22,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public partial class officemod_about_aspx : global::About, System.Web.IHttpHandler {
+    public partial class officemod_about_aspx : global::About, System.Web.IHttpHandler, IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -654,6 +654,189 @@ namespace ASP {
             @__ctrl.TargetControlID = "tbstudname";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = ".";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control9(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1 = this.@__BuildControlLabel5();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl2 = this.@__BuildControlddlappno();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl3 = this.@__BuildControltbappno();
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl4 = this.@__BuildControlLabel4();
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl5 = this.@__BuildControlddladmno();
+            @__parser.AddParsedSubObject(__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl6 = this.@__BuildControltbadmno();
+            @__parser.AddParsedSubObject(__ctrl6);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl7 = this.@__BuildControllblreg();
+            @__parser.AddParsedSubObject(__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl8 = this.@__BuildControlddlregno();
+            @__parser.AddParsedSubObject(__ctrl8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl9 = this.@__BuildControltbregno();
+            @__parser.AddParsedSubObject(__ctrl9);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl10 = this.@__BuildControlFilteredTextBoxExtender1();
+            @__parser.AddParsedSubObject(__ctrl10);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl11 = this.@__BuildControllblrno();
+            @__parser.AddParsedSubObject(__ctrl11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl12 = this.@__BuildControlddlrollno();
+            @__parser.AddParsedSubObject(__ctrl12);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl13 = this.@__BuildControltbrollno();
+            @__parser.AddParsedSubObject(__ctrl13);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl14 = this.@__BuildControlFilteredTextBoxExtender2();
+            @__parser.AddParsedSubObject(__ctrl14);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl15 = this.@__BuildControllblstudname();
+            @__parser.AddParsedSubObject(__ctrl15);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl16 = this.@__BuildControlddlstudname();
+            @__parser.AddParsedSubObject(__ctrl16);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl17 = this.@__BuildControltbstudname();
+            @__parser.AddParsedSubObject(__ctrl17);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl18 = this.@__BuildControlftbesname();
+            @__parser.AddParsedSubObject(__ctrl18);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl19 = this.@__BuildControlLabel9();
+            @__parser.AddParsedSubObject(__ctrl19);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl20 = this.@__BuildControlLabel51();
+            @__parser.AddParsedSubObject(__ctrl20);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl21 = this.@__BuildControltbfromadmdt();
+            @__parser.AddParsedSubObject(__ctrl21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl22 = this.@__BuildControlFilteredTextBoxExtender23();
+            @__parser.AddParsedSubObject(__ctrl22);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.CalendarExtender __ctrl23 = this.@__BuildControlCalendarExtender2();
+            @__parser.AddParsedSubObject(__ctrl23);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl24 = this.@__BuildControlLabel50();
+            @__parser.AddParsedSubObject(__ctrl24);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl25 = this.@__BuildControltbtoadmdt();
+            @__parser.AddParsedSubObject(__ctrl25);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl26 = this.@__BuildControlFilteredTextBoxExtender24();
+            @__parser.AddParsedSubObject(__ctrl26);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.CalendarExtender __ctrl27 = this.@__BuildControlCalendarExtender6();
+            @__parser.AddParsedSubObject(__ctrl27);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />"));
+            System.Web.UI.WebControls.Label __ctrl28 = this.@__BuildControlLabeldatead();
+            @__parser.AddParsedSubObject(__ctrl28);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl29 = this.@__BuildControlLabel8();
+            @__parser.AddParsedSubObject(__ctrl29);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl30 = this.@__BuildControlLabel52();
+            @__parser.AddParsedSubObject(__ctrl30);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl31 = this.@__BuildControltbfromappdt();
+            @__parser.AddParsedSubObject(__ctrl31);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl32 = this.@__BuildControlFilteredTextBoxExtender25();
+            @__parser.AddParsedSubObject(__ctrl32);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.CalendarExtender __ctrl33 = this.@__BuildControlCalendarExtender3();
+            @__parser.AddParsedSubObject(__ctrl33);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl34 = this.@__BuildControlLabel49();
+            @__parser.AddParsedSubObject(__ctrl34);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl35 = this.@__BuildControltbtoappdt();
+            @__parser.AddParsedSubObject(__ctrl35);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl36 = this.@__BuildControlFilteredTextBoxExtender26();
+            @__parser.AddParsedSubObject(__ctrl36);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.CalendarExtender __ctrl37 = this.@__BuildControlCalendarExtender5();
+            @__parser.AddParsedSubObject(__ctrl37);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />"));
+            System.Web.UI.WebControls.Label __ctrl38 = this.@__BuildControlLabeldateap();
+            @__parser.AddParsedSubObject(__ctrl38);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl39 = this.@__BuildControllblhostel();
+            @__parser.AddParsedSubObject(__ctrl39);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl40 = this.@__BuildControlddlhosday();
+            @__parser.AddParsedSubObject(__ctrl40);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n                <tr>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl41 = this.@__BuildControlLabel12();
+            @__parser.AddParsedSubObject(__ctrl41);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.RadioButton __ctrl42 = this.@__BuildControlrbdirect();
+            @__parser.AddParsedSubObject(__ctrl42);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl43 = this.@__BuildControltbdirect();
+            @__parser.AddParsedSubObject(__ctrl43);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />"));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl44 = this.@__BuildControlDiv19();
+            @__parser.AddParsedSubObject(__ctrl44);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.PlaceHolder __ctrl45 = this.@__BuildControlPlaceHolderdirect();
+            @__parser.AddParsedSubObject(__ctrl45);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            global::System.Web.UI.WebControls.Panel __ctrl46 = this.@__BuildControlpdirect();
+            @__parser.AddParsedSubObject(__ctrl46);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.DropDownExtender __ctrl47 = this.@__BuildControlDropDownExtender4();
+            @__parser.AddParsedSubObject(__ctrl47);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.RadioButton __ctrl48 = this.@__BuildControlRadioButton1();
+            @__parser.AddParsedSubObject(__ctrl48);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.TextBox __ctrl49 = this.@__BuildControltbstaffname();
+            @__parser.AddParsedSubObject(__ctrl49);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />"));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl50 = this.@__BuildControlDiv20();
+            @__parser.AddParsedSubObject(__ctrl50);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.PlaceHolder __ctrl51 = this.@__BuildControlPlaceHolderstaff();
+            @__parser.AddParsedSubObject(__ctrl51);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            global::System.Web.UI.WebControls.Panel __ctrl52 = this.@__BuildControlpstaffname();
+            @__parser.AddParsedSubObject(__ctrl52);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            AjaxControlToolkit.DropDownExtender __ctrl53 = this.@__BuildControlDropDownExtender2();
+            @__parser.AddParsedSubObject(__ctrl53);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.RadioButton __ctrl54 = this.@__BuildControlrbothers();
+            @__parser.AddParsedSubObject(__ctrl54);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td>\r\n                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl55 = this.@__BuildControlddlconsultant();
+            @__parser.AddParsedSubObject(__ctrl55);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                </tr>\r\n            </table>\r\n        "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.AccordionPane @__BuildControlAccordionPane1() {
+            AjaxControlToolkit.AccordionPane @__ctrl;
+            @__ctrl = new AjaxControlToolkit.AccordionPane();
+            this.AccordionPane1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control8));
+            @__ctrl.Content = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control9));
+            @__ctrl.ID = "AccordionPane1";
             return @__ctrl;
         }
     }

@@ -1,0 +1,94 @@
+using System.Linq;
+using Xunit;
+
+namespace OfficeMOD.Tests
+{
+    public class SearchTests
+    {
+        public SearchTests()
+        {
+            Site.Students();
+        }
+
+        static Browser Search(params string[] columns)
+        {
+            Browser page = new Browser().Open();
+            string[] ticks = columns.Select(c => page.Item("cblsearch", c)).Concat(new[] { "ddrselcol=Degree" }).ToArray();
+            return page.Post("btnsearch", ticks);
+        }
+
+        [Fact]
+        public void SearchByChosenColumns()
+        {
+            Browser page = Search("Student Batch Year", "Degree");
+            Assert.Equal(new[] { "1|BE", "2|BE", "3|ME", "4|BSc" }, page.Spread().Select(r => string.Join("|", r)));
+            Assert.Contains(">4</span>", page.Html.Substring(page.Html.IndexOf("id=\"ctl00_MainContent_Buttontotal\"")));
+            Assert.Equal("Student Batch Year,\nDegree", page.Value("tborder").Replace("\r", ""));
+            Assert.True(page.Shown("lblrptname") && page.Shown("txtexcelname") && page.Shown("btnexcel") && page.Shown("btnprintmaster"));
+            Assert.False(page.Shown("lblnorec"));
+        }
+
+        [Fact]
+        public void ColumnsOfTheListSearchTheirOwnField()
+        {
+            Browser page = Search("Blood Group", "Degree", "Guardian Street", "Student Personal EMail Id");
+            Assert.Equal(4, page.Spread().Count);
+
+            page = Search();
+            Assert.True(page.Shown("lblnorec"));
+            Assert.Empty(page.Spread());
+            Assert.False(page.Shown("btnexcel") || page.Shown("btnprintmaster"));
+        }
+
+        [Fact]
+        public void ColumnOrder()
+        {
+            Browser page = new Browser().Open().Post("CheckBoxselect", "CheckBoxselect");
+            Assert.Equal(69, page.Ticked("cblsearch").Count);
+            page.Post("LinkButtonsremove");
+            Assert.Empty(page.Ticked("cblsearch"));
+
+            page = Search("Student Batch Year", "Degree");
+            page.Post("cblsearch$41", "-cblsearch$41");
+            Assert.Equal("", page.Value("tborder"));
+            page.Post("clear");
+            Assert.Empty(page.Ticked("cblsearch"));
+        }
+
+        [Fact]
+        public void PageSizeAndPageNumber()
+        {
+            Browser page = Search("Student Batch Year", "Degree");
+            page.Post("DropDownListpage", "DropDownListpage=25");
+            Assert.Equal(4, page.Spread().Count);
+            Assert.Equal("ME", page.Spread()[2][1]);
+
+            page.Post("TextBoxpage", "TextBoxpage=2");
+            Assert.Contains("Exceed The Page Limit", page.Html);
+        }
+
+        [Fact]
+        public void CoursePickers()
+        {
+            Browser page = new Browser().Open();
+            page.Post("CheckBoxdegree", "CheckBoxdegree");
+            Assert.Equal(new[] { "BE", "ME", "BSc" }, page.Ticked("cbldegree"));
+            Assert.Equal("Degree (3)", page.Value("tbdegree"));
+            page.Post("cblbranch$2", page.Item("cblbranch", "MATHS"));
+            Assert.Equal("MATHS", page.Value("tbbranch"));
+            page.Post("CheckBoxsection", "CheckBoxsection").Post("LinkButtonsection");
+            Assert.Empty(page.Ticked("cblsection"));
+            Assert.Equal("---Select---", page.Value("tbsection"));
+            page.Post("CheckBoxsem", "CheckBoxsem");
+            Assert.Equal("Semester (3)", page.Value("tbsem"));
+        }
+
+        [Fact]
+        public void ReopenedPageTicksTheLastSearchsColumns()
+        {
+            Browser page = Search("Student Batch Year", "Degree");
+            page.Open();
+            Assert.Equal(new[] { "Student Batch Year", "Degree" }, page.Ticked("cblsearch"));
+        }
+    }
+}
