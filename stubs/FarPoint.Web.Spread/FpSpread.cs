@@ -1,13 +1,16 @@
 // Stand-in for FarPoint Spread for Web Forms, which is commercial and not served here. A real grid with
 // only the members the page calls: sparse cells, column and row headers and hidden columns, kept in view
-// state across postbacks, rendered as an HTML table; clicking a cell posts back CellClick.
-// The table shows the sheet's columns and any further column whose cells hold text.
+// state across postbacks, rendered as an HTML table (clicking a cell posts back CellClick) or written
+// as an Excel workbook through DocumentFormat.OpenXml.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using DocumentFormat.OpenXml.Packaging;
+using Excel = DocumentFormat.OpenXml.Spreadsheet;
 using FarPoint.Web.Spread.Model;
 
 namespace FarPoint.Web.Spread
@@ -124,10 +127,10 @@ namespace FarPoint.Web.Spread
             Action<int, int> grow = delegate (int rows, int columns)
             {
                 RowCount = Math.Max(RowCount, rows);
-                ColumnCount = Math.Max(ColumnCount, columns);
+                widest = Math.Max(widest, columns);
             };
             Cells = new CellCollection(grow);
-            ColumnHeader = new SheetHeader((rows, columns) => ColumnCount = Math.Max(ColumnCount, columns));
+            ColumnHeader = new SheetHeader((rows, columns) => widest = Math.Max(widest, columns));
             RowHeader = new SheetHeader((rows, columns) => RowCount = Math.Max(RowCount, rows));
             Columns = new ColumnCollection(this);
             DefaultStyle = new TableItemStyle();
@@ -137,7 +140,15 @@ namespace FarPoint.Web.Spread
 
         public string SheetName { get; set; }
         public int RowCount { get; set; }
-        public int ColumnCount { get; set; }
+        private int columnCount, widest;
+
+        // Cells are sparse: a sheet set to fewer columns than its cells use keeps them and still counts them.
+        public int ColumnCount
+        {
+            get { return Math.Max(columnCount, widest); }
+            set { columnCount = value; }
+        }
+
         public int PageSize { get; set; }
         public int CurrentPageIndex { get; set; }
         public int ActiveRow { get; set; }
@@ -158,7 +169,7 @@ namespace FarPoint.Web.Spread
             Hashtable hidden = new Hashtable();
             foreach (KeyValuePair<int, Column> column in Columns.columns)
                 hidden[column.Key] = new Pair(column.Value.Visible, column.Value.Width);
-            return new object[] { RowCount, ColumnCount, PageSize, CurrentPageIndex, ActiveRow,
+            return new object[] { RowCount, new Pair(columnCount, widest), PageSize, CurrentPageIndex, ActiveRow,
                 Cells.Save(), ColumnHeader.Cells.Save(), RowHeader.Cells.Save(), hidden };
         }
 
@@ -166,7 +177,8 @@ namespace FarPoint.Web.Spread
         {
             object[] saved = (object[])state;
             RowCount = (int)saved[0];
-            ColumnCount = (int)saved[1];
+            columnCount = (int)((Pair)saved[1]).First;
+            widest = (int)((Pair)saved[1]).Second;
             PageSize = (int)saved[2];
             CurrentPageIndex = (int)saved[3];
             ActiveRow = (int)saved[4];
@@ -229,6 +241,39 @@ namespace FarPoint.Web.Spread
         {
         }
 
+        // Writes the active sheet as an Excel workbook: the shown columns with their headers, a row per row.
+        public void SaveExcel(Stream stream)
+        {
+            SheetView sheet = ActiveSheetView;
+            using (SpreadsheetDocument workbook = SpreadsheetDocument.Create(stream, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            {
+                WorkbookPart book = workbook.AddWorkbookPart();
+                book.Workbook = new Excel.Workbook();
+                WorksheetPart part = book.AddNewPart<WorksheetPart>();
+                Excel.SheetData rows = new Excel.SheetData();
+                part.Worksheet = new Excel.Worksheet(rows);
+                rows.Append(ExcelRow(sheet, "", c => sheet.ColumnHeader.Cells[0, c].Text));
+                for (int r = 0; r < sheet.RowCount; r++)
+                    rows.Append(ExcelRow(sheet, sheet.RowHeader.Cells[r, 0].Text, c => sheet.Cells[r, c].Text));
+                book.Workbook.AppendChild(new Excel.Sheets()).Append(new Excel.Sheet { Id = book.GetIdOfPart(part), SheetId = 1, Name = sheet.SheetName ?? "Sheet1" });
+            }
+        }
+
+        private static Excel.Row ExcelRow(SheetView sheet, string header, Func<int, string> text)
+        {
+            Excel.Row row = new Excel.Row();
+            row.Append(ExcelCell(header));
+            for (int c = 0; c < sheet.ColumnCount; c++)
+                if (sheet.Columns[c].Visible)
+                    row.Append(ExcelCell(text(c)));
+            return row;
+        }
+
+        private static Excel.Cell ExcelCell(string text)
+        {
+            return new Excel.Cell { DataType = Excel.CellValues.InlineString, InlineString = new Excel.InlineString(new Excel.Text(text ?? "")) };
+        }
+
         protected override object SaveViewState()
         {
             object[] sheets = new object[Sheets.sheets.Count];
@@ -256,13 +301,12 @@ namespace FarPoint.Web.Spread
         protected override void RenderContents(HtmlTextWriter writer)
         {
             SheetView sheet = ActiveSheetView;
-            int columns = Math.Max(sheet.ColumnCount, sheet.Cells.UsedColumns(sheet.RowCount));
             writer.AddAttribute(HtmlTextWriterAttribute.Border, "1");
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
             writer.RenderBeginTag(HtmlTextWriterTag.Th);
             writer.RenderEndTag();
-            for (int c = 0; c < columns; c++)
+            for (int c = 0; c < sheet.ColumnCount; c++)
             {
                 if (!sheet.Columns[c].Visible)
                     continue;
@@ -280,7 +324,7 @@ namespace FarPoint.Web.Spread
                 writer.RenderBeginTag(HtmlTextWriterTag.Th);
                 writer.WriteEncodedText(sheet.RowHeader.Cells[r, 0].Text ?? "");
                 writer.RenderEndTag();
-                for (int c = 0; c < columns; c++)
+                for (int c = 0; c < sheet.ColumnCount; c++)
                 {
                     if (!sheet.Columns[c].Visible)
                         continue;
@@ -325,19 +369,6 @@ namespace FarPoint.Web.Spread.Model
                 }
                 return cell;
             }
-        }
-
-        // How many columns the first rows use: one past the last column holding text.
-        internal int UsedColumns(int rows)
-        {
-            int used = 0;
-            foreach (KeyValuePair<string, Cell> cell in cells)
-            {
-                string[] place = cell.Key.Split(',');
-                if (cell.Value.Text != null && int.Parse(place[0]) < rows)
-                    used = Math.Max(used, int.Parse(place[1]) + 1);
-            }
-            return used;
         }
 
         internal object Save()
