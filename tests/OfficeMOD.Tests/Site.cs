@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -164,6 +165,13 @@ namespace OfficeMOD.Tests
             }
             rows.RemoveAt(0);
             return rows;
+        }
+
+        // The texts of a DropDownList's options.
+        public List<string> Options(string id)
+        {
+            Match select = Regex.Match(Html, "<select [^>]*id=\"ctl00_MainContent_" + id + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+            return Regex.Matches(select.Groups[1].Value, "<option[^>]*>(.*?)</option>").Cast<Match>().Select(o => HttpUtility.HtmlDecode(o.Groups[1].Value)).ToList();
         }
 
         public List<string> Items(string id)
