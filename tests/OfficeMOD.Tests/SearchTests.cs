@@ -56,7 +56,7 @@ namespace OfficeMOD.Tests
         }
 
         [Fact]
-        public void PageSizeAndPageNumber()
+        public void PageSizePageNumberAndActiveRow()
         {
             Browser page = Search("Student Batch Year", "Degree");
             page.Post("DropDownListpage", "DropDownListpage=25");
@@ -65,6 +65,10 @@ namespace OfficeMOD.Tests
 
             page.Post("TextBoxpage", "TextBoxpage=2");
             Assert.Contains("Exceed The Page Limit", page.Html);
+
+            page.Fields["__EVENTARGUMENT"] = "CellClick,2,2";
+            page.Post("FpSpread1");
+            Assert.Matches("class=\"activerow\">\\s*<th>3</th>", page.Html);
         }
 
         [Fact]
