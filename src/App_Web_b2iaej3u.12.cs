@@ -514,7 +514,6 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl6;
             @__ctrl6 = this.@__BuildControllblerror();
             @__parser.AddParsedSubObject(@__ctrl6);
-            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            "));
             global::System.Web.UI.WebControls.Panel @__ctrl7;
             @__ctrl7 = this.@__BuildControlModifysp();
