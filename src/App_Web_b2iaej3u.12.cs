@@ -612,6 +612,7 @@ namespace ASP {
             this.Buttontotal = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Buttontotal";
+            @__ctrl.Text = "0";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
             global::System.Web.UI.WebControls.FontInfo @__ctrl1;

@@ -45,7 +45,7 @@ public partial class About : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        data = (DataTable)Session["data"];
+        data = (DataTable)Session["data"] ?? new DataTable();
         if (!IsPostBack)
         {
             bindlist(ddlcollege, "Community_College_Code");
@@ -119,6 +119,7 @@ public partial class About : System.Web.UI.Page
         DataTable dtlist = new DataTable();
         SqlDataAdapter dalist = new SqlDataAdapter(cmd);
         dalist.Fill(dtlist);
+        con.Close();
         list.Items.Clear();
         for (int i = 0; i < dtlist.Rows.Count; i++)
         {
@@ -239,7 +240,7 @@ public partial class About : System.Web.UI.Page
         arrange(data);
         for (int i = 0; i < cblsearch.Items.Count; i++)
         {
-            if (cblsearch.Items[i].Selected == true)
+            if (cblsearch.Items[i].Selected == true || (cblsearch.SelectedIndex >= 0 && cblsearch.Items[i].Text == ddrselcol.SelectedItem.Text))
             {
                 strtxt = cblsearch.Items[i].Text;
                 switch (strtxt)
@@ -522,6 +523,7 @@ public partial class About : System.Web.UI.Page
             {
                 count = 0;
             }
+            con.Close();
         }
         if (count == 0)
         {
@@ -531,7 +533,7 @@ public partial class About : System.Web.UI.Page
         lblother.Visible = false;
         lblpage.Visible = false;
         lblrecord1.Visible = true;
-        DropDownListpage.SelectedIndex = 0;
+        this.DropDownListpage.SelectedIndex = 0;
     }
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
@@ -614,163 +616,163 @@ public partial class About : System.Web.UI.Page
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 1) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Degree"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Degree"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Degree";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 2) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Department"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Department"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Department";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 3) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Semester"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Semester"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "current_semester";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 4) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Direct Reference"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Direct Reference"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Direct Reference";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 5) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Referred by Staff"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Referred by Staff"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Referred by Staff";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 6) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Referred by Others"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Referred by Others"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Referred by Others";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 7) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Hostler/Day Scholar"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Hostler/Day Scholar"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Hostler/Day Scholar";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 8) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Last Studied School/College Name"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Last Studied School/College Name"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Last Studied School/College Name";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 9) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent State"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent State"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Permanent State";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 10) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact State"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact State"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Contact State";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 11) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian State"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian State"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Guardian State";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 12) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Remarks"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Remarks"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Remarks";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 13) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "College"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "College"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Community_College_Code";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 14) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "SSLC Percentage"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "SSLC Percentage"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "SSLC Percentage";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 15) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion SSLC"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion SSLC"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Year of Completion SSLC";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 16) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "HSC  Percentage"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "HSC  Percentage"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "HSC  Percentage";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 17) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion HSC"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion HSC"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Year of Completion HSC";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 18) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Diploma Percentage"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Diploma Percentage"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Diploma Percentage";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 19) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion Diploma"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion Diploma"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Year of Completion Diploma";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 20) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "UG Percentage"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "UG Percentage"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "UG Percentage";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 21) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion UG"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Year of Completion UG"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Year of Completion UG";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 22) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent Address"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent Address"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Permanent Address";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 23) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact Address"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact Address"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Contact Address";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 24) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian Address"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian Address"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Guardian Address";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 25) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent Pincode"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Permanent Pincode"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Permanent Pincode";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 26) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact Pincode"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Contact Pincode"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Contact Pincode";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Bold = true;
             }
-            else if ((i == 27) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian Pincode"))
+            else if ((i == 0) && (Convert.ToString(ddrselcol.SelectedItem.Text) == "Guardian Pincode"))
             {
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Text = "Guardian Pincode";
                 FpEntry.Sheets[0].ColumnHeader.Cells[0, i + 2].Font.Size = FontUnit.Medium;
@@ -802,7 +804,7 @@ public partial class About : System.Web.UI.Page
     {
         int total = Convert.ToInt32(Buttontotal.Text);
         int pagecontrol = Convert.ToInt32(this.DropDownListpage.SelectedItem.Text);
-        this.FpEntry.Sheets[0].PageSize = 4000;
+        this.FpEntry.Sheets[0].PageSize = pagecontrol;
         this.Buttontotal.Visible = true;
         this.FpEntry.Sheets[0].AutoPostBack = true;
         Double totalPages = Math.Ceiling(Convert.ToDouble(total / pagecontrol));
@@ -838,7 +840,7 @@ public partial class About : System.Web.UI.Page
     {
         int count = data.Rows.Count;
         FpEntry.Sheets[0].RowCount = 0;
-        FpEntry.Sheets[0].PageSize = 4000;
+        FpEntry.Sheets[0].PageSize = pagecontrol;
         FpEntry.Sheets[0].AutoPostBack = true;
         FpEntry.Sheets[0].DefaultStyle.Font.Size = FontUnit.Medium;
         FpEntry.Sheets[0].DefaultStyle.Font.Name = "Book Antiqua";

@@ -1,7 +1,7 @@
 // Stand-in for FarPoint Spread for Web Forms, which is commercial and not served here. A real grid with
 // only the members the page calls: sparse cells, column and row headers and hidden columns, kept in view
-// state across postbacks, rendered as an HTML table (clicking a cell posts back CellClick) or written
-// as an Excel workbook through DocumentFormat.OpenXml.
+// state across postbacks, rendered as an HTML table a page at a time (clicking a cell posts back CellClick,
+// a page link Page) or written as an Excel workbook through DocumentFormat.OpenXml.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -296,6 +296,8 @@ namespace FarPoint.Web.Spread
             string[] command = eventArgument.Split(new char[] { ',' }, 2);
             if (command[0] == "CellClick" && CellClick != null)
                 CellClick(this, new SpreadCommandEventArgs(command[0], command[1]));
+            if (command[0] == "Page")
+                ActiveSheetView.CurrentPageIndex = Convert.ToInt32(command[1]);
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -315,7 +317,8 @@ namespace FarPoint.Web.Spread
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
-            int first = sheet.CurrentPageIndex * sheet.PageSize;
+            int pages = Math.Max(1, (sheet.RowCount + sheet.PageSize - 1) / sheet.PageSize);
+            int first = Math.Min(sheet.CurrentPageIndex, pages - 1) * sheet.PageSize;
             for (int r = first; r < sheet.RowCount && r < first + sheet.PageSize; r++)
             {
                 if (r == sheet.ActiveRow)
@@ -339,6 +342,15 @@ namespace FarPoint.Web.Spread
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
+            // The pager: a link per page when the rows take more than one.
+            for (int p = 0; pages > 1 && p < pages; p++)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Href, Page.ClientScript.GetPostBackClientHyperlink(this, "Page," + p));
+                writer.RenderBeginTag(HtmlTextWriterTag.A);
+                writer.Write(p + 1);
+                writer.RenderEndTag();
+                writer.Write(" ");
+            }
         }
     }
 }

@@ -26,6 +26,18 @@ namespace OfficeMOD.Tests
             Assert.Equal("Student Batch Year,\nDegree", page.Value("tborder").Replace("\r", ""));
             Assert.True(page.Shown("lblrptname") && page.Shown("txtexcelname") && page.Shown("btnexcel") && page.Shown("btnprintmaster"));
             Assert.False(page.Shown("lblnorec"));
+            Assert.Contains("<th>Degree</th>", page.Html.Substring(page.Html.IndexOf("id=\"ctl00_MainContent_FpSpread1\"")));
+
+            // A column shown but not ticked is searched too.
+            page = new Browser().Open();
+            page.Post("btnsearch", page.Item("cblsearch", "Student Batch Year"), "ddrselcol=Semester");
+            Assert.Equal(new[] { "1", "3", "5" }, page.Spread().Select(r => r[1]));
+
+            // Each page load and search gives its database connection back.
+            int before = Site.Connections();
+            for (int i = 0; i < 5; i++)
+                Search("Degree");
+            Assert.InRange(Site.Connections() - before, 0, 1);
         }
 
         [Fact]
@@ -69,6 +81,20 @@ namespace OfficeMOD.Tests
             page.Fields["__EVENTARGUMENT"] = "CellClick,2,2";
             page.Post("FpSpread1");
             Assert.Matches("class=\"activerow\">\\s*<th>3</th>", page.Html);
+
+            new Browser().Open().Post("DropDownListpage", "DropDownListpage=25");
+
+            Site.Rows(Enumerable.Range(10, 12).Select(n => "degree_code=D" + n).ToArray());
+            page = Search("Degree");
+            Assert.Equal(10, page.Spread().Count);
+            page.Post("DropDownListpage", "DropDownListpage=25");
+            Assert.Equal(12, page.Spread().Count);
+            page.Post("DropDownListpage", "DropDownListpage=10");
+            page.Fields["__EVENTARGUMENT"] = "Page,1";
+            page.Post("FpSpread1");
+            Assert.Equal(new[] { "D20", "D21" }, page.Spread().Select(r => r[1]));
+            page.Post("DropDownListpage", "DropDownListpage=25").Post("btnsearch");
+            Assert.Equal("10", page.Value("DropDownListpage"));
         }
 
         [Fact]

@@ -27,6 +27,12 @@ namespace OfficeMOD.Tests
                 "Community_College_Code=PSG|batch_year=2019|degree_code=BSc|dept_code=MATHS|sections=C|current_semester=5|blood_group=B+|caste=OC|religion=Muslim|community=OC|region=Urban|mother_tongue=Urdu|father_occupation=Clerk|father_qualification=BCom|mother_occupation=Doctor|mother_qualification=MBBS|seattype=Merit|streetn=Anna Salai|cityn=Chennai");
         }
 
+        // The TCP connections open to the database (port 14330) on this machine.
+        public static int Connections()
+        {
+            return System.IO.File.ReadAllLines("/proc/net/tcp").Count(line => Regex.IsMatch(line, @"^\s*\d+: \w+:\w+ \w+:37FA 01 "));
+        }
+
         public static void Rows(params string[] rows)
         {
             using (SqlConnection con = new SqlConnection(Connection))
