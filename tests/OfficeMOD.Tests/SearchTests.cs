@@ -82,6 +82,7 @@ namespace OfficeMOD.Tests
             page.Post("FpSpread1");
             Assert.Matches("class=\"activerow\">\\s*<th>3</th>", page.Html);
 
+            // A page size chosen before any search.
             new Browser().Open().Post("DropDownListpage", "DropDownListpage=25");
 
             Site.Rows(Enumerable.Range(10, 12).Select(n => "degree_code=D" + n).ToArray());

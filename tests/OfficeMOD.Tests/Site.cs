@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -30,7 +31,7 @@ namespace OfficeMOD.Tests
         // The TCP connections open to the database (port 14330) on this machine.
         public static int Connections()
         {
-            return System.IO.File.ReadAllLines("/proc/net/tcp").Count(line => Regex.IsMatch(line, @"^\s*\d+: \w+:\w+ \w+:37FA 01 "));
+            return File.ReadAllLines("/proc/net/tcp").Count(line => Regex.IsMatch(line, @"^\s*\d+: \w+:\w+ \w+:37FA 01 "));
         }
 
         public static void Rows(params string[] rows)
