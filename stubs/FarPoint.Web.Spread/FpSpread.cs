@@ -139,8 +139,13 @@ namespace FarPoint.Web.Spread
         }
 
         public string SheetName { get; set; }
-        public int RowCount { get; set; }
-        private int columnCount, widest;
+        // A sheet cleared of its rows goes back to its first page.
+        public int RowCount
+        {
+            get { return rowCount; }
+            set { rowCount = value; if (value == 0) CurrentPageIndex = 0; }
+        }
+        private int rowCount, columnCount, widest;
 
         // Cells are sparse: a sheet set to fewer columns than its cells use keeps them and still counts them.
         public int ColumnCount

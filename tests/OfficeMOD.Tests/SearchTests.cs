@@ -96,6 +96,7 @@ namespace OfficeMOD.Tests
             Assert.Equal(new[] { "D20", "D21" }, page.Spread().Select(r => r[1]));
             page.Post("DropDownListpage", "DropDownListpage=25").Post("btnsearch");
             Assert.Equal("10", page.Value("DropDownListpage"));
+            Assert.Equal("D10", page.Spread()[0][1]);
         }
 
         [Fact]
