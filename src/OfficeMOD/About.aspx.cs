@@ -97,7 +97,7 @@ public partial class About : System.Web.UI.Page
             StWrap saved = (StWrap)Session["savestudent"];
             for (int i = 0; saved != null && i < cblsearch.Items.Count; i++)
             {
-                cblsearch.Items[i].Selected = saved.Prop5.Contains(cblsearch.Items[i].Text);
+                cblsearch.Items[i].Selected = saved.Columns.Contains(cblsearch.Items[i].Text);
             }
             DropDownListpage.Items.Add("10");
             DropDownListpage.Items.Add("25");
@@ -229,9 +229,6 @@ public partial class About : System.Web.UI.Page
     }
     protected void btnsearch_Click(object sender, EventArgs e)
     {
-        System.Web.UI.WebControls.Label lblrecord1 = new System.Web.UI.WebControls.Label();
-        DropDownList DropDownListpage = new DropDownList();
-        TextBox TextBoxother = new TextBox();
         lblother.Visible = false;
         lblpage.Visible = false;
         int count = 0;
@@ -529,11 +526,9 @@ public partial class About : System.Web.UI.Page
         {
             lblnorec.Visible = true;
         }
-        TextBoxother.Visible = false;
         lblother.Visible = false;
         lblpage.Visible = false;
-        lblrecord1.Visible = true;
-        this.DropDownListpage.SelectedIndex = 0;
+        DropDownListpage.SelectedIndex = 0;
     }
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
@@ -580,11 +575,10 @@ public partial class About : System.Web.UI.Page
             savestudent();
         }
 
-        string HeaderText = collheader1;
         string[] StringSplit;
         if ((Convert.ToString(ddrselcol.SelectedItem.Text) == "Coll Code") || (Convert.ToString(ddrselcol.SelectedItem.Text) == "Reg No"))
         {
-            StringSplit = HeaderText.Split(',');
+            StringSplit = collheader1.Split(',');
         }
         else
         {
@@ -844,8 +838,8 @@ public partial class About : System.Web.UI.Page
         FpEntry.Sheets[0].AutoPostBack = true;
         FpEntry.Sheets[0].DefaultStyle.Font.Size = FontUnit.Medium;
         FpEntry.Sheets[0].DefaultStyle.Font.Name = "Book Antiqua";
-        FpEntry.Sheets[0].DefaultStyle.HorizontalAlign = (HorizontalAlign)System.Enum.Parse(typeof(HorizontalAlign), "Left");
-        FpEntry.Sheets[0].DefaultStyle.VerticalAlign = (VerticalAlign)System.Enum.Parse(typeof(VerticalAlign), "NotSet");
+        FpEntry.Sheets[0].DefaultStyle.HorizontalAlign = HorizontalAlign.Left;
+        FpEntry.Sheets[0].DefaultStyle.VerticalAlign = VerticalAlign.NotSet;
         FpEntry.Sheets[0].DefaultStyle.Font.Bold = false;
         TextBoxother.Visible = false;
         lblother.Visible = false;
@@ -1693,9 +1687,9 @@ public partial class About : System.Web.UI.Page
 
 public class StWrap
 {
-    public List<string> Prop5;
-    public StWrap(List<string> Prop5)
+    public List<string> Columns;
+    public StWrap(List<string> Columns)
     {
-        this.Prop5 = Prop5;
+        this.Columns = Columns;
     }
 }
