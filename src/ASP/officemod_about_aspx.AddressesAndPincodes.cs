@@ -19,7 +19,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel33() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label33 = @__ctrl;
+            this.Label33 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label33";
@@ -36,7 +36,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControlddlgstate1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.ddlgstate1 = @__ctrl;
+            this.ddlgstate1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlgstate1";
@@ -54,7 +54,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControlddlgstate() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.ddlgstate = @__ctrl;
+            this.ddlgstate = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlgstate";
@@ -73,7 +73,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltbstateg() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.tbstateg = @__ctrl;
+            this.tbstateg = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbstateg";
@@ -91,7 +91,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel53() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label53 = @__ctrl;
+            this.Label53 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label53";
@@ -108,7 +108,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_padress() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_padress = @__ctrl;
+            this.drp_padress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_padress";
@@ -126,7 +126,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_padress1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_padress1 = @__ctrl;
+            this.drp_padress1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_padress1";
@@ -145,7 +145,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_padress() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_padress = @__ctrl;
+            this.txt_padress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_padress";
@@ -163,7 +163,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel54() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label54 = @__ctrl;
+            this.Label54 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label54";
@@ -180,7 +180,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_cadress() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_cadress = @__ctrl;
+            this.drp_cadress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_cadress";
@@ -198,7 +198,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_cadress1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_cadress1 = @__ctrl;
+            this.drp_cadress1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_cadress1";
@@ -217,7 +217,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_cadress() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_cadress = @__ctrl;
+            this.txt_cadress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_cadress";
@@ -235,7 +235,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel57() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label57 = @__ctrl;
+            this.Label57 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label57";
@@ -252,7 +252,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_gadress() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_gadress = @__ctrl;
+            this.drp_gadress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_gadress";
@@ -270,7 +270,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_gadress1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_gadress1 = @__ctrl;
+            this.drp_gadress1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_gadress1";
@@ -289,7 +289,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_gadress() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_gadress = @__ctrl;
+            this.txt_gadress = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_gadress";
@@ -307,7 +307,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel59() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label59 = @__ctrl;
+            this.Label59 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label59";
@@ -324,7 +324,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_ppincode() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_ppincode = @__ctrl;
+            this.drp_ppincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_ppincode";
@@ -342,7 +342,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_ppincode1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_ppincode1 = @__ctrl;
+            this.drp_ppincode1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_ppincode1";
@@ -361,7 +361,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_ppincode() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_ppincode = @__ctrl;
+            this.txt_ppincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_ppincode";
@@ -379,7 +379,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel60() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label60 = @__ctrl;
+            this.Label60 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label60";
@@ -396,7 +396,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_cpincode() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_cpincode = @__ctrl;
+            this.drp_cpincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_cpincode";
@@ -414,7 +414,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_cpincode1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_cpincode1 = @__ctrl;
+            this.drp_cpincode1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_cpincode1";
@@ -433,7 +433,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_cpincode() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_cpincode = @__ctrl;
+            this.txt_cpincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_cpincode";
@@ -451,7 +451,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel61() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            base.Label61 = @__ctrl;
+            this.Label61 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label61";
@@ -468,7 +468,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_gpincode() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_gpincode = @__ctrl;
+            this.drp_gpincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_gpincode";
@@ -486,7 +486,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_gpincode1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            base.drp_gpincode1 = @__ctrl;
+            this.drp_gpincode1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "drp_gpincode1";
@@ -505,7 +505,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_gpincode() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            base.txt_gpincode = @__ctrl;
+            this.txt_gpincode = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_gpincode";
