@@ -690,7 +690,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender14";
-            @__ctrl.TargetControlID = "tbgcountry";
+            @__ctrl.TargetControlID = "tbstatec";
             @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }

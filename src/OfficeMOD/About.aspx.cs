@@ -526,6 +526,7 @@ public partial class About : System.Web.UI.Page
         {
             lblnorec.Visible = true;
         }
+        TextBoxother.Visible = false;
         lblother.Visible = false;
         lblpage.Visible = false;
         DropDownListpage.SelectedIndex = 0;
@@ -1110,7 +1111,7 @@ public partial class About : System.Web.UI.Page
    
     protected void butxcel_Click(object sender, EventArgs e)
     {
-        string report =  "Search Details" ;
+        string report = txtexcelname.Text;
 
         if (txtexcelname.Text != "")
         {

@@ -22,7 +22,7 @@ namespace OfficeMOD.Tests
         public void ExportExcel()
         {
             HttpResponseMessage download = Search().Send("btnexcel", "txtexcelname=Batch Degrees");
-            Assert.Equal("attachment; filename=\"Search Details.xlsx\"", string.Join("", download.Content.Headers.GetValues("Content-Disposition")));
+            Assert.Equal("attachment; filename=\"Batch Degrees.xlsx\"", string.Join("", download.Content.Headers.GetValues("Content-Disposition")));
             using (ZipArchive book = new ZipArchive(new MemoryStream(download.Content.ReadAsByteArrayAsync().Result)))
             {
                 string sheet = new StreamReader(book.GetEntry("xl/worksheets/sheet1.xml").Open()).ReadToEnd();
